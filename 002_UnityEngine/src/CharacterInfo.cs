@@ -8,6 +8,14 @@ namespace UnityEngine
     [StructLayout(LayoutKind.Explicit)]
     public partial struct CharacterInfo
     {
+        private static readonly IntPtr NativeFieldInfoPtr_index;
+        private static readonly IntPtr NativeFieldInfoPtr_uv;
+        private static readonly IntPtr NativeFieldInfoPtr_vert;
+        private static readonly IntPtr NativeFieldInfoPtr_width;
+        private static readonly IntPtr NativeFieldInfoPtr_size;
+        private static readonly IntPtr NativeFieldInfoPtr_style;
+        private static readonly IntPtr NativeFieldInfoPtr_flipped;
+
         /// <summary>
         /// Resolves the native class and field handles once per process, on first use of this
         /// struct; every later native access depends on these pointers being set here.

@@ -1,6 +1,5 @@
 using System;
 using Il2CppSystem;
-using Il2CppSystem.Runtime.InteropServices;
 using Il2CppSystem.Collections;
 
 namespace UnityEngine
