@@ -11,6 +11,9 @@ namespace UnhollowerRuntimeLib
         /// <summary>Gives the native method its body; null takes it back (the method is empty again).</summary>
         public static void SetBody(IntPtr method, NativeMethodBody body) => NativeRuntime.SetBody(method, body);
 
+        /// <summary>Makes <paramref name="implementation"/> the override of a virtual method on objects of the class.</summary>
+        public static void SetOverride(IntPtr klass, IntPtr method, IntPtr implementation) => NativeRuntime.SetOverride(klass, method, implementation);
+
         /// <summary>The method handle that the wrapper's static constructor resolves by token.</summary>
         public static IntPtr ByToken<TClass>(int token) => IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TClass>.NativeClassPtr, token);
 
