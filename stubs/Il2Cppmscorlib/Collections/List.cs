@@ -36,13 +36,13 @@ namespace Il2CppSystem.Collections.Generic
         {
             if (index < 0 || index >= Count)
                 throw new ArgumentOutOfRangeException(nameof(index));
-            return *Items + NativeRuntime.ArrayDataOffset + index * NativeElements<T>.Size;
+            return *Items + NativeRuntime.ArrayDataOffset + index * NativeValue<T>.Size;
         }
 
         public T this[int index]
         {
-            get => NativeElements<T>.Read(Address(index));
-            set => NativeElements<T>.Write(Address(index), value);
+            get => NativeValue<T>.Read(Address(index));
+            set => NativeValue<T>.Write(Address(index), value);
         }
 
         public unsafe void Add(T item)
@@ -50,13 +50,18 @@ namespace Il2CppSystem.Collections.Generic
             int count = Count;
             if (*Items == IntPtr.Zero || NativeRuntime.ArrayLength(*Items) == count)
             {
-                IntPtr items = NativeRuntime.NewArray(NativeElements<T>.Class, NativeElements<T>.Size, Math.Max(4, 2 * count));
+                IntPtr items = NativeRuntime.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, NativeValue<T>.Size, Math.Max(4, 2 * count));
                 if (*Items != IntPtr.Zero)
-                    Buffer.MemoryCopy((void*)(*Items + NativeRuntime.ArrayDataOffset), (void*)(items + NativeRuntime.ArrayDataOffset), count * NativeElements<T>.Size, count * NativeElements<T>.Size);
+                    Buffer.MemoryCopy((void*)(*Items + NativeRuntime.ArrayDataOffset), (void*)(items + NativeRuntime.ArrayDataOffset), count * NativeValue<T>.Size, count * NativeValue<T>.Size);
                 *Items = items;
             }
             *Size = count + 1;
             this[count] = item;
+        }
+
+        public unsafe void Clear()
+        {
+            *Size = 0;
         }
 
         public System.Collections.Generic.IEnumerator<T> GetEnumerator()
