@@ -8,7 +8,6 @@ using UnhollowerBaseLib;
 using Hazel;
 using static GameData;
 using InnerNet;
-using Assets.CoreScripts;
 using static ShipStatus;
 
 namespace LoveCoupleMod 
