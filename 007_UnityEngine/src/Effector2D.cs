@@ -31,7 +31,7 @@ public class Effector2D : Behaviour
 		// follows.
 		Il2CppClassPointerStore<Effector2D>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.Physics2DModule.dll", "UnityEngine", "Effector2D");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Effector2D>.NativeClassPtr);
-		Effector2D.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Effector2D>.NativeClassPtr, 100663589u);
+		Effector2D.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Effector2D>.NativeClassPtr, 100663589);
 	}
 
 	/// <summary>

@@ -171,7 +171,7 @@ namespace UnityEngine
                 // Unlike the instance pointer, the value goes through the conversion with no
                 // not-null check. Whatever pointer that conversion yields for a null argument is
                 // what the native setter receives.
-                ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+                ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_sharedMaterial_Public_set_Void_PhysicsMaterial2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 // The setter returns nothing, so this check is the only way a native failure
                 // reaches the caller.
@@ -566,7 +566,7 @@ namespace UnityEngine
             void** ptr = stackalloc void*[1];
             // The collider is converted without a not-null check, so no managed check is made on
             // it here. Only this body is required to be live.
-            ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(collider);
+            ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(collider);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTouching_Public_Boolean_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boolean result is taken by copy from the returned box, only after the exception
@@ -602,7 +602,7 @@ namespace UnityEngine
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
             // As with IsTouching, the collider argument is not checked for null here.
-            ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(collider);
+            ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(collider);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Distance_Public_ColliderDistance2D_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The struct is reinterpreted from the boxed bytes, so the managed layout must match
@@ -621,7 +621,7 @@ namespace UnityEngine
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
-            ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(collider);
+            ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(collider);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Distance_Internal_Private_ColliderDistance2D_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(ColliderDistance2D*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -641,7 +641,7 @@ namespace UnityEngine
             void** ptr = stackalloc void*[1];
             // The managed array wrapper's native pointer is passed directly. The native side
             // writes into that same storage, so the caller sees results without any copy back.
-            ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(contacts);
+            ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(contacts);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetContacts_Public_Int32_ArrayOf_ContactPoint2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -658,7 +658,7 @@ namespace UnityEngine
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
-            ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(contacts);
+            ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(contacts);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetContacts_Public_Int32_List_1_ContactPoint2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -675,7 +675,7 @@ namespace UnityEngine
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
-            ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(colliders);
+            ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(colliders);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetContacts_Public_Int32_ArrayOf_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -692,7 +692,7 @@ namespace UnityEngine
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
-            ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(colliders);
+            ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(colliders);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetContacts_Public_Int32_List_1_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -711,7 +711,7 @@ namespace UnityEngine
             void** ptr = stackalloc void*[1];
             // The array's native pointer is passed as it is. A zero-length array can never receive
             // entries.
-            ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(results);
+            ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(results);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAttachedColliders_Public_Int32_ArrayOf_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -727,7 +727,7 @@ namespace UnityEngine
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
-            ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(results);
+            ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(results);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAttachedCollidersArray_Internal_Private_Int32_ArrayOf_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -744,7 +744,7 @@ namespace UnityEngine
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
-            ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(results);
+            ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(results);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAttachedColliders_Public_Int32_List_1_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -760,7 +760,7 @@ namespace UnityEngine
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
-            ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(results);
+            ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(results);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAttachedCollidersList_Internal_Private_Int32_List_1_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
