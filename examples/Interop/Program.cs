@@ -7,6 +7,8 @@ namespace Interop
         public static void Main()
         {
             EngineModules.Run();
+            PhysicsModule.Run();
+            Physics2DModule.Run();
         }
     }
 }
