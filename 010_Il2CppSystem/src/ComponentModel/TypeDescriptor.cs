@@ -21,5 +21,19 @@ namespace Il2CppSystem.ComponentModel
             // thrown.
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
+
+        private static readonly IntPtr NativeMethodInfoPtr_Trace_Internal_Static_Void_String_ArrayOf_Object_0;
+
+        static TypeDescriptor()
+        {
+            Il2CppClassPointerStore<TypeDescriptor>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.dll", "System.ComponentModel", "TypeDescriptor");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypeDescriptor>.NativeClassPtr);
+            // The file that came held no token for Trace; this one is this build's own.
+            NativeMethodInfoPtr_Trace_Internal_Static_Void_String_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypeDescriptor>.NativeClassPtr, 100667101);
+        }
+
+        public TypeDescriptor(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }
