@@ -26,6 +26,14 @@ namespace LoveCoupleMod.Tests.Interop
 
         private static string Text(IntPtr s) => IL2CPP.Il2CppStringToManaged(s);
 
+        private static IntPtr[] Slots(IntPtr* args, int count)
+        {
+            var slots = new IntPtr[count];
+            for (int k = 0; k < count; k++)
+                slots[k] = args[k];
+            return slots;
+        }
+
         /// <summary>Runs <paramref name="act"/> while the methods have the bodies given; takes them back after.</summary>
         private static void With(Action act, params (IntPtr method, NativeMethodBody body)[] bodies)
         {
@@ -105,14 +113,6 @@ namespace LoveCoupleMod.Tests.Interop
             With(() => TypeDescriptor.Trace("looked up {0}", args),
                 (M<TypeDescriptor>(100667101), (i, a) => { seen = (Text(a[0]), a[1]); return IntPtr.Zero; }));
             Assert.Equal(("looked up {0}", args.Pointer), seen);
-        }
-
-        private static IntPtr[] Slots(IntPtr* args, int count)
-        {
-            var slots = new IntPtr[count];
-            for (int k = 0; k < count; k++)
-                slots[k] = args[k];
-            return slots;
         }
 
         [Fact]
