@@ -9,6 +9,8 @@ namespace Interop
             EngineModules.Run();
             PhysicsModule.Run();
             Physics2DModule.Run();
+            AccessControl.Run();
+            SystemLibrary.Run();
         }
     }
 }
