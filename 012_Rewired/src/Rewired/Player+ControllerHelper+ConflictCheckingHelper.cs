@@ -1,31 +1,10 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
-using TAFzasVexzdtFUXwkANQEMQqYucT;
-using TQRxvoeJOTuyfeuvxrxaGdGsmSuK;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;
-using VQJVwjdTDeKVylGIvdVNrqVtavs;
-using VRBglshlNxxgRByWEvexEyNvbqFk;
-using XOuUNOgAgdHapyGHtBJEkDNpRfB;
-using ZIHSdiQziYXringGLcvLFGOlXHc;
-using aiSSTEAAyPIJUSiUZNzyitdlTJg;
-using aqgrkKGftrXecPIVUrUSsPQVjzL;
-using fgqUiFZUawLQxIPRxvyerTdgZAph;
-using fuJdmklvKbMdsgPdFiOMkiZGXhoe;
-using hWMMyZJREKubhXmnlpmHVFwLnilO;
-using ihjRMoRxdLNlzwAmEZgbXFzccBj;
-using jKKHwToWuHLHYriqkJfoaztIJecF;
-using jXtRlNKuvmJAbOeKwuSGgITZWgJw;
-using lwogAuglpJRZJdqwrYsjygpLZlp;
-using ntWaUlMFFwcBtEKEwtuAkyFSWRv;
-using qIpftXkXYYtYNJRNHwXWwoEwFIx;
-using vhXuHztAQyaMetnbCMdricEhAg;
-using wDryemYStRxrMXFrsLzPrmwXloi;
-using wXmkDmEfRdigpetzepiwxFxdDXF;
-using yYDEXbiQqPWRxzfmFLWrJklDaYA;
 
 namespace Rewired
 {
@@ -35,6 +14,108 @@ namespace Rewired
         {
             public sealed partial class ConflictCheckingHelper : Rewired.Utils.Classes.CodeHelper
             {
+                private static readonly IntPtr NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl;
+                private static readonly IntPtr NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG;
+                private static readonly IntPtr NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug;
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ElementAssignmentConflictCheck_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ElementAssignmentConflictCheck_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_ControllerMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_ControllerMap_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_ControllerMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_bPEsuMSJTgSbHSUPEtiokWIxaeC_Private_Boolean_Int32_JoystickMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_bPEsuMSJTgSbHSUPEtiokWIxaeC_Private_Boolean_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_bPEsuMSJTgSbHSUPEtiokWIxaeC_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_MkiLCQAsQJRvwCWczQktNrqVDcC_Private_Boolean_KeyboardMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_MkiLCQAsQJRvwCWczQktNrqVDcC_Private_Boolean_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_MkiLCQAsQJRvwCWczQktNrqVDcC_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_KuNhlETCFboXOEOaxicAYRZnJsp_Private_Boolean_MouseMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_KuNhlETCFboXOEOaxicAYRZnJsp_Private_Boolean_MouseMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_KuNhlETCFboXOEOaxicAYRZnJsp_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_vCdiJKASyJTZyhgTIeqAgEHGhqrw_Private_Boolean_Int32_CustomControllerMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_vCdiJKASyJTZyhgTIeqAgEHGhqrw_Private_Boolean_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_vCdiJKASyJTZyhgTIeqAgEHGhqrw_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_aKaVzhZabKrAPySBqQzzDNEJmKd_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_JoystickMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_aKaVzhZabKrAPySBqQzzDNEJmKd_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_aKaVzhZabKrAPySBqQzzDNEJmKd_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_TFHiHASQqxvinBYjDphhFDNdkaA_Private_IEnumerable_1_ElementAssignmentConflictInfo_KeyboardMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_TFHiHASQqxvinBYjDphhFDNdkaA_Private_IEnumerable_1_ElementAssignmentConflictInfo_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_TFHiHASQqxvinBYjDphhFDNdkaA_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_sSnRsMxgTfwpAePWfFYGouJWbVmD_Private_IEnumerable_1_ElementAssignmentConflictInfo_MouseMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_sSnRsMxgTfwpAePWfFYGouJWbVmD_Private_IEnumerable_1_ElementAssignmentConflictInfo_MouseMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_sSnRsMxgTfwpAePWfFYGouJWbVmD_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_VKboXGLAcrNUdOiftipLjHlaWEUf_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_CustomControllerMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_VKboXGLAcrNUdOiftipLjHlaWEUf_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_VKboXGLAcrNUdOiftipLjHlaWEUf_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_FFsUGGUsxHvMdgnXSHdybUbhVdK_Private_Int32_Int32_JoystickMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_FFsUGGUsxHvMdgnXSHdybUbhVdK_Private_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_FFsUGGUsxHvMdgnXSHdybUbhVdK_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_kqzVrwDknfSDZZYMGumuthOmWci_Private_Int32_KeyboardMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_kqzVrwDknfSDZZYMGumuthOmWci_Private_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_kqzVrwDknfSDZZYMGumuthOmWci_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_EbDzCswdSVsJBRILArTJXGXBIOd_Private_Int32_MouseMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_EbDzCswdSVsJBRILArTJXGXBIOd_Private_Int32_MouseMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_EbDzCswdSVsJBRILArTJXGXBIOd_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GueGlRTlRWotbxrpVrjFgWWLais_Private_Int32_Int32_CustomControllerMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GueGlRTlRWotbxrpVrjFgWWLais_Private_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GueGlRTlRWotbxrpVrjFgWWLais_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_dOxeYJEJKWlZVdiJaDEHeElIFpUP_Private_Int32_Int32_JoystickMap_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_dOxeYJEJKWlZVdiJaDEHeElIFpUP_Private_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_dOxeYJEJKWlZVdiJaDEHeElIFpUP_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_gtvRusipjdtwgCbPSYOzLsXJqYj_Private_Int32_KeyboardMap_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_gtvRusipjdtwgCbPSYOzLsXJqYj_Private_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_gtvRusipjdtwgCbPSYOzLsXJqYj_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RAlbhKcZRoQZtmhKLcsBBJxgSCOH_Private_Int32_MouseMap_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RAlbhKcZRoQZtmhKLcsBBJxgSCOH_Private_Int32_MouseMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RAlbhKcZRoQZtmhKLcsBBJxgSCOH_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_CQDOoFcJbzImwsYKlFxenpJtegn_Private_Int32_Int32_CustomControllerMap_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_CQDOoFcJbzImwsYKlFxenpJtegn_Private_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_CQDOoFcJbzImwsYKlFxenpJtegn_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_XtAgDdIMapVdMbkmAxzpLZACwEiT_Private_Boolean_ControllerType_Int32_T_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_0;
+                private static readonly IntPtr NativeMethodInfoPtr_XtAgDdIMapVdMbkmAxzpLZACwEiT_Private_Boolean_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_0;
+                private static readonly IntPtr NativeMethodInfoPtr_XtAgDdIMapVdMbkmAxzpLZACwEiT_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_0;
+                private static readonly IntPtr NativeMethodInfoPtr_bRSYDvUTJUCtvGIfKAuOecMSiHMr_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_0;
+                private static readonly IntPtr NativeMethodInfoPtr_bRSYDvUTJUCtvGIfKAuOecMSiHMr_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_0;
+                private static readonly IntPtr NativeMethodInfoPtr_bRSYDvUTJUCtvGIfKAuOecMSiHMr_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_0;
+                private static readonly IntPtr NativeMethodInfoPtr_yWYoKtRyTmaBRDbZuLYKGFdqhhw_Private_Int32_ControllerType_Int32_T_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_0;
+                private static readonly IntPtr NativeMethodInfoPtr_yWYoKtRyTmaBRDbZuLYKGFdqhhw_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_0;
+                private static readonly IntPtr NativeMethodInfoPtr_yWYoKtRyTmaBRDbZuLYKGFdqhhw_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_0;
+                private static readonly IntPtr NativeMethodInfoPtr_cBeSuirTHDItpAHfbupWFNHNzek_Private_Int32_ControllerType_Int32_T_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_List_1_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_cBeSuirTHDItpAHfbupWFNHNzek_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_List_1_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_cBeSuirTHDItpAHfbupWFNHNzek_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_List_1_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_wPTsCOFDEIifbnDijSATWkAlCqV_Private_Boolean_InputMapCategory_ControllerMap_0;
+
                 /// <summary>
                 /// Runs once, before the first use of any static member of this type, and fills
                 /// every native pointer the wrappers read. Because it only stores pointers and
@@ -219,6 +300,10 @@ namespace Rewired
                     // token in the run, so appending a new binding after it keeps the token order
                     // and the field order aligned.
                     NativeMethodInfoPtr_wPTsCOFDEIifbnDijSATWkAlCqV_Private_Boolean_InputMapCategory_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100671922);
+                }
+
+                public ConflictCheckingHelper(IntPtr pointer) : base(pointer)
+                {
                 }
             }
         }

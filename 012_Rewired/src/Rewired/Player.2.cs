@@ -12,6 +12,84 @@ namespace Rewired {
         public sealed partial class ControllerHelper : Il2CppSystem.Object {
 
             public sealed partial class PollingHelper : CodeHelper {
+                private static readonly IntPtr NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl;
+                private static readonly IntPtr NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG;
+                private static readonly IntPtr NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug;
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstElement_Public_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstElementDown_Public_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstButton_Public_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstButtonDown_Public_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstAxis_Public_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForAllElements_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstElement_Public_ControllerPollingInfo_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstButton_Public_ControllerPollingInfo_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstButtonDown_Public_ControllerPollingInfo_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstAxis_Public_ControllerPollingInfo_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllElements_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PpAUnFleGVWkDBoYVQtKPDCBcBB_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RcegANzLRJqyyjzmyblFvOsrpru_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_jHpDdCbOwedlOBZerhaliDIHfGSc_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_zpbRxWrDDAJewzHqjkogCxorrjv_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_SSGLiGRgJmaeGePvZUGqPpexyCf_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_rKytPBpjQgwQitCsggHPajkDFuTV_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_fpvCNSaKnHnUwfGcabgMGcBPenp_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_JCZkkkNTXSiPsHznbEKYOpmtjLZ_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_cfvFEAnernbJtSFCGLbkLNvibaPb_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_udsKsFOmGQzXmVjlLevWtDUtLcA_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DjAeYVGYnieriUsduavnUWQxJgq_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PkQxPkQKyWUphNnrarooybWPGExk_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_fzrSjxLtobATwfwyoIVfJzfPmjd_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_fpaGrUcPOYRFoeZgJFAEjinsrndj_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_wyTmdlkAcXBiUjbjPnVHbEAFdtoc_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_eXnVCQtIlzJzOgwKfhoIexEaDwu_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_XZWrhtmnzshIyZkVRIZmZFlGNUo_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_xDQtNrsUCQWdkhblvHCVivBjYgh_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_SfQgxHpZFANUUqZhXOdNiBydkpk_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_iVsUWOZihGEJVwmCCfJVBUfaBlu_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_hXiizFNKuJkgFxVWqTnGOEmFIds_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_YYUHglxAnOcpbkWHxskxgzlorNAV_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_KxoAKarXsXrSBMvbGLcFAaFylP_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_oFpzQlbbofiFZsQrFnUSYfLLUrI_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DcJXWFVvpCqjJiUlgJebqpzvZku_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_WsGERNFQLAKKCjnLhmaFJekFkMJn_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_CkkOOsulUeWWATdEptjSLCSFAqWH_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_euupDVRGkfmMuwHBpPGpmXMhVHP_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_IiCAkbGeFzzLmrSVXPKCAAyeQdbm_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_nCuCxlBuECUcohgFFsngHxokyZC_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_zJmqZBUBfTqDeVomEeTdwLxnrHj_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_QQLSvqOxWFVagXutkXWRknaCVlx_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_eIRgILgJOAMjLSoamacoAJXDIrSN_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_kkCemdtanbPNVxKgSHGURIbRcfd_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_MyEVqIspYcwgKOrSDLRpLNrTYfF_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_gbccKPKybXtexsgXKaYRzbouMKOB_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_fgVXkTFcOredUhWivryXPoRkgMv_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_sesJxwQuARIdAhtaImITRQJijVs_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_SUAelDGjhxuVLPQUxQQKNAwTwnpM_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_AowyVpSWvDPVdvaCAbBtaStEQMjT_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_zuYIAUlOySNroRDwVgFHiHOgZRHJ_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ubtHbjBPGxHCRgKbxaHnIUZdlbCP_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_yRnuPbbTGmwMqpRxozuYZdFwkJv_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_nGUZUFXOXbFBAXKGSlAWIJXyfzI_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_EfDMUBgijLlPcCMZofjniiuQBQpy_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_vfmZftyPXXGsNbpIqiihJDVWuazM_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_VHretlfDDPYupJnSOdCLxhYNVCZ_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_vftfBFfQMOTVGkRAsivDyZYVbQa_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_WmpzSBuXEXvwPRalWBRgsxMyslz_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_JCXMyHXIwjdoZznLucSHYqmSaUcH_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_hYyXUEkpjPfNscvSPKRCDnNlSsFE_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_mKCETFAIsxGaaowjoFonMEfdsvo_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_WGONnyzHAsGwWDQfmmIsBnUDzKc_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_AjNXDSTKMzgPOCfMZiKUbURtfvze_Private_IEnumerable_1_ControllerPollingInfo_0;
+
                 /// <summary>
                 /// Runs once, before the first use of this wrapper type. It resolves every native
                 /// class, field and method handle that the wrapper's members later pass to the
@@ -148,6 +226,9 @@ namespace Rewired {
                     NativeMethodInfoPtr_mKCETFAIsxGaaowjoFonMEfdsvo_Private_IEnumerable_1_ControllerPollingInfo_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr, 0x06002479);
                     NativeMethodInfoPtr_WGONnyzHAsGwWDQfmmIsBnUDzKc_Private_IEnumerable_1_ControllerPollingInfo_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr, 0x0600247a);
                     NativeMethodInfoPtr_AjNXDSTKMzgPOCfMZiKUbURtfvze_Private_IEnumerable_1_ControllerPollingInfo_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr, 0x0600247b);
+                }
+
+                public PollingHelper(IntPtr pointer) : base(pointer) {
                 }
             }
         }

@@ -1,7 +1,6 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 namespace Rewired
 {
@@ -11,6 +10,78 @@ namespace Rewired
         {
             public sealed partial class ConflictCheckingHelper : Rewired.Utils.Classes.CodeHelper
             {
+                private static readonly IntPtr NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR;
+                private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_ConflictCheckingHelper_0;
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ElementAssignmentConflictCheck_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ElementAssignmentConflictCheck_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_bPEsuMSJTgSbHSUPEtiokWIxaeC_Private_Boolean_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_bPEsuMSJTgSbHSUPEtiokWIxaeC_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_MkiLCQAsQJRvwCWczQktNrqVDcC_Private_Boolean_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_MkiLCQAsQJRvwCWczQktNrqVDcC_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_KuNhlETCFboXOEOaxicAYRZnJsp_Private_Boolean_Int32_MouseMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_KuNhlETCFboXOEOaxicAYRZnJsp_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_vCdiJKASyJTZyhgTIeqAgEHGhqrw_Private_Boolean_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_vCdiJKASyJTZyhgTIeqAgEHGhqrw_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_aKaVzhZabKrAPySBqQzzDNEJmKd_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_aKaVzhZabKrAPySBqQzzDNEJmKd_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_TFHiHASQqxvinBYjDphhFDNdkaA_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_TFHiHASQqxvinBYjDphhFDNdkaA_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_sSnRsMxgTfwpAePWfFYGouJWbVmD_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_MouseMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_sSnRsMxgTfwpAePWfFYGouJWbVmD_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_VKboXGLAcrNUdOiftipLjHlaWEUf_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_VKboXGLAcrNUdOiftipLjHlaWEUf_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_FFsUGGUsxHvMdgnXSHdybUbhVdK_Private_Int32_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_FFsUGGUsxHvMdgnXSHdybUbhVdK_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_kqzVrwDknfSDZZYMGumuthOmWci_Private_Int32_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_kqzVrwDknfSDZZYMGumuthOmWci_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_EbDzCswdSVsJBRILArTJXGXBIOd_Private_Int32_Int32_MouseMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_EbDzCswdSVsJBRILArTJXGXBIOd_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GueGlRTlRWotbxrpVrjFgWWLais_Private_Int32_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GueGlRTlRWotbxrpVrjFgWWLais_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_dOxeYJEJKWlZVdiJaDEHeElIFpUP_Private_Int32_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_dOxeYJEJKWlZVdiJaDEHeElIFpUP_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_gtvRusipjdtwgCbPSYOzLsXJqYj_Private_Int32_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_gtvRusipjdtwgCbPSYOzLsXJqYj_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RAlbhKcZRoQZtmhKLcsBBJxgSCOH_Private_Int32_Int32_MouseMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RAlbhKcZRoQZtmhKLcsBBJxgSCOH_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_CQDOoFcJbzImwsYKlFxenpJtegn_Private_Int32_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_CQDOoFcJbzImwsYKlFxenpJtegn_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0;
+
                 /// <summary>
                 /// This static constructor resolves every native handle this wrapper needs, once,
                 /// before any member of the type is first used. If a lookup returns a zero pointer,
@@ -152,6 +223,10 @@ namespace Rewired
                     NativeMethodInfoPtr_RAlbhKcZRoQZtmhKLcsBBJxgSCOH_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100673636);
                     NativeMethodInfoPtr_CQDOoFcJbzImwsYKlFxenpJtegn_Private_Int32_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100673637);
                     NativeMethodInfoPtr_CQDOoFcJbzImwsYKlFxenpJtegn_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100673638);
+                }
+
+                public ConflictCheckingHelper(IntPtr pointer) : base(pointer)
+                {
                 }
             }
         }

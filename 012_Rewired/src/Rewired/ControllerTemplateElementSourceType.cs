@@ -1,0 +1,6 @@
+namespace Rewired
+{
+    public enum ControllerTemplateElementSourceType
+    {
+    }
+}
