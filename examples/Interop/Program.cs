@@ -7,6 +7,8 @@ namespace Interop
         public static void Main()
         {
             EngineModules.Run();
+            RewiredExample.Run();
+            DeviceSetupNativesExample.Run();
         }
     }
 }
