@@ -11,6 +11,8 @@ namespace Interop
             Physics2DModule.Run();
             AccessControl.Run();
             SystemLibrary.Run();
+            RewiredExample.Run();
+            DeviceSetupNativesExample.Run();
         }
     }
 }
