@@ -11,7 +11,7 @@ namespace LoveCoupleMod.Tests.Interop
     /// <summary>Part 012: the Rewired wrappers.</summary>
     public unsafe class RewiredTests
     {
-        private static readonly IntPtr GetPollingInfos = NativeMethods.ByToken<Player.ControllerHelper.PollingHelper>(0x0600247b);
+        private static readonly IntPtr GetPollingInfos = NativeMethods.ByToken<Rewired.Player.ControllerHelper.PollingHelper>(0x0600247b);
         private static readonly IntPtr Remove = NativeMethods.ByToken<ADictionary<Il2CppSystem.String, Il2CppSystem.Object>>(100663297);
         private static readonly IntPtr IsValidKey = NativeMethods.ByToken<ADictionary<Il2CppSystem.String, Il2CppSystem.Object>>(100663298);
         private static readonly IntPtr SourceType = NativeMethods.ByToken<TemplateElement>(100666040);
@@ -21,7 +21,7 @@ namespace LoveCoupleMod.Tests.Interop
         [Fact]
         public void GetPollingInfosCallsTheEngineOnTheHelperAndWrapsWhatItGives()
         {
-            var helper = New(p => new Player.ControllerHelper.PollingHelper(p));
+            var helper = New(p => new Rewired.Player.ControllerHelper.PollingHelper(p));
             var infos = new List<ControllerPollingInfo>();
             infos.Add(New(p => new ControllerPollingInfo(p)));
             IntPtr result = infos.Pointer, seenInstance = IntPtr.Zero;
@@ -151,7 +151,7 @@ namespace LoveCoupleMod.Tests.Interop
         {
             var calls = new Action[]
             {
-                () => new Player.ControllerHelper.PollingHelper(IntPtr.Zero).GetPollingInfos(),
+                () => new Rewired.Player.ControllerHelper.PollingHelper(IntPtr.Zero).GetPollingInfos(),
                 () => new ADictionary<Il2CppSystem.String, Il2CppSystem.Object>(IntPtr.Zero).System_Collections_IDictionary_Remove(null),
                 () => _ = new TemplateElement(IntPtr.Zero).SourceType,
                 () => _ = new TemplateElement(IntPtr.Zero).IsSplit,
@@ -184,9 +184,9 @@ namespace LoveCoupleMod.Tests.Interop
         {
             var mapType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ControllerMapWithAxes")));
             Assert.True(ControllerMapWithAxes.Il2CppType == mapType);
-            Assert.Equal("Rewired.Player+ControllerHelper+ConflictCheckingHelper", NameOf<Player.ControllerHelper.ConflictCheckingHelper>());
+            Assert.Equal("Rewired.Player+ControllerHelper+ConflictCheckingHelper", NameOf<Rewired.Player.ControllerHelper.ConflictCheckingHelper>());
             Assert.Equal("Rewired.ReInput+ControllerHelper+ConflictCheckingHelper", NameOf<ReInput.ControllerHelper.ConflictCheckingHelper>());
-            Assert.Equal("Rewired.Player+ControllerHelper+PollingHelper", NameOf<Player.ControllerHelper.PollingHelper>());
+            Assert.Equal("Rewired.Player+ControllerHelper+PollingHelper", NameOf<Rewired.Player.ControllerHelper.PollingHelper>());
         }
     }
 }
