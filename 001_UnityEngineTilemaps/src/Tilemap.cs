@@ -283,6 +283,18 @@ namespace UnityEngine.Tilemaps
 
         private static readonly IntPtr NativeMethodInfoPtr_GetTile_Public_T_Vector3Int_0;
 
+        [CallerCount(0)]
+        public unsafe T GetTile<T>(Vector3Int position) where T : TileBase
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = default(IntPtr);
+            IntPtr* ptr2 = stackalloc IntPtr[1];
+            ptr2[0] = (IntPtr)(&position);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Tilemap.MethodInfoStoreGeneric_GetTile_Public_T_Vector3Int_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            return (intPtr == IntPtr.Zero) ? null : (T)Activator.CreateInstance(typeof(T), intPtr);
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_GetTileAssetsBlock_Internal_ArrayOf_Object_Vector3Int_Vector3Int_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_GetTilesBlock_Public_ArrayOf_TileBase_BoundsInt_0;

@@ -6,7 +6,7 @@ using Unity.Jobs;
 
 namespace UnityEngine
 {
-	public sealed partial class ParticleSystem : Component
+	public sealed unsafe partial class ParticleSystem : Component
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1794483, XrefRangeEnd = 1794484, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

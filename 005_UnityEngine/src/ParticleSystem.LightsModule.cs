@@ -17,6 +17,15 @@ namespace UnityEngine {
             /// Cached constructor handle, looked up by metadata token.
             /// </summary>
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0;
+
+            static LightsModule() {
+                Il2CppClassPointerStore<ParticleSystem.LightsModule>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, "LightsModule");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ParticleSystem.LightsModule>.NativeClassPtr);
+                NativeFieldInfoPtr_m_ParticleSystem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParticleSystem.LightsModule>.NativeClassPtr, "m_ParticleSystem");
+                NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParticleSystem.LightsModule>.NativeClassPtr, 100663543);
+            }
+
+            public LightsModule(IntPtr nativePtr) : base(nativePtr) {}
         }
     }
 }

@@ -27,12 +27,12 @@ namespace UnhollowerBaseLib
             return NativeRuntime.GetMethodByToken(clazz, token);
         }
 
-        public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj)
+        public static IntPtr Il2CppObjectBaseToPtr(this Il2CppObjectBase obj)
         {
             return obj?.Pointer ?? IntPtr.Zero;
         }
 
-        public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
+        public static IntPtr Il2CppObjectBaseToPtrNotNull(this Il2CppObjectBase obj)
         {
             if (obj == null || obj.Pointer == IntPtr.Zero)
                 throw new NullReferenceException("the wrapper holds no native object");
