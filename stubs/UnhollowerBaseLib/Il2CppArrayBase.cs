@@ -43,7 +43,7 @@ namespace UnhollowerBaseLib
         {
         }
 
-        public Il2CppStructArray(T[] arr) : this(arr.Length)
+        public Il2CppStructArray(T[] arr) : this((long)arr.Length)
         {
             for (int i = 0; i < arr.Length; i++)
                 this[i] = arr[i];
@@ -68,7 +68,7 @@ namespace UnhollowerBaseLib
         {
         }
 
-        public Il2CppReferenceArray(T[] arr) : this(arr.Length)
+        public Il2CppReferenceArray(T[] arr) : this((long)arr.Length)
         {
             for (int i = 0; i < arr.Length; i++)
                 this[i] = arr[i];
