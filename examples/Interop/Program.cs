@@ -7,6 +7,8 @@ namespace Interop
         public static void Main()
         {
             EngineModules.Run();
+            Tilemaps.Run();
+            ParticleSystems.Run();
         }
     }
 }
