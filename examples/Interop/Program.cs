@@ -13,6 +13,8 @@ namespace Interop
             SystemLibrary.Run();
             RewiredExample.Run();
             DeviceSetupNativesExample.Run();
+            Tilemaps.Run();
+            ParticleSystems.Run();
         }
     }
 }
