@@ -5,6 +5,7 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 using Xunit;
+using static LoveCoupleMod.Tests.Interop.NativeBodies;
 
 namespace LoveCoupleMod.Tests.Interop
 {
@@ -12,23 +13,6 @@ namespace LoveCoupleMod.Tests.Interop
     public unsafe class ParticleSystemTests
     {
         private static IntPtr P(int token) => NativeMethods.ByToken<ParticleSystem>(token);
-
-        private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
-
-        private static void With(Action act, params (IntPtr method, NativeMethodBody body)[] bodies)
-        {
-            foreach (var (method, body) in bodies)
-                NativeMethods.SetBody(method, body);
-            try
-            {
-                act();
-            }
-            finally
-            {
-                foreach (var (method, _) in bodies)
-                    NativeMethods.SetBody(method, null);
-            }
-        }
 
         /// <summary>A body that answers only when the wrapper hands it the expected instance.</summary>
         private static NativeMethodBody On(IntPtr instance, IntPtr result) =>

@@ -13,6 +13,7 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using Xunit;
 using Collection = Il2CppSystem.ComponentModel.ListSortDescriptionCollection;
+using static LoveCoupleMod.Tests.Interop.NativeBodies;
 
 namespace LoveCoupleMod.Tests.Interop
 {
@@ -32,22 +33,6 @@ namespace LoveCoupleMod.Tests.Interop
             for (int k = 0; k < count; k++)
                 slots[k] = args[k];
             return slots;
-        }
-
-        /// <summary>Runs <paramref name="act"/> while the methods have the bodies given; takes them back after.</summary>
-        private static void With(Action act, params (IntPtr method, NativeMethodBody body)[] bodies)
-        {
-            foreach (var (method, body) in bodies)
-                NativeMethods.SetBody(method, body);
-            try
-            {
-                act();
-            }
-            finally
-            {
-                foreach (var (method, _) in bodies)
-                    NativeMethods.SetBody(method, null);
-            }
         }
 
         [Fact]

@@ -6,6 +6,7 @@ using UnhollowerRuntimeLib;
 using UnityEngine;
 using UnityEngine.Tilemaps;
 using Xunit;
+using static LoveCoupleMod.Tests.Interop.NativeBodies;
 
 namespace LoveCoupleMod.Tests.Interop
 {
@@ -27,24 +28,7 @@ namespace LoveCoupleMod.Tests.Interop
 
         private static IntPtr M(int token) => NativeMethods.ByToken<Tilemap>(token);
 
-        private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
-
         private static IntPtr GetTileOf<T>() => NativeRuntime.InflateMethod(M(100663343), new[] { IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr) });
-
-        private static void With(Action act, params (IntPtr method, NativeMethodBody body)[] bodies)
-        {
-            foreach (var (method, body) in bodies)
-                NativeMethods.SetBody(method, body);
-            try
-            {
-                act();
-            }
-            finally
-            {
-                foreach (var (method, _) in bodies)
-                    NativeMethods.SetBody(method, null);
-            }
-        }
 
         [Fact]
         public void ReadsReturnWhatTheEngineBoxedFieldForField()
