@@ -13,15 +13,31 @@ namespace UnhollowerBaseLib
         {
         }
 
+        /// <summary>A new native array of the given length, its elements zeroed.</summary>
+        protected Il2CppArrayBase(long size) : base(NativeRuntime.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, NativeValue<T>.Size, size))
+        {
+        }
+
+        /// <summary>A new native array holding the elements of the managed one.</summary>
+        protected Il2CppArrayBase(T[] arr) : this((long)arr.Length)
+        {
+            for (int i = 0; i < arr.Length; i++)
+                this[i] = arr[i];
+        }
+
         public int Length => (int)NativeRuntime.ArrayLength(Pointer);
 
-        public abstract T this[int index] { get; set; }
+        public T this[int index]
+        {
+            get => NativeValue<T>.Read(ElementAddress(index));
+            set => NativeValue<T>.Write(ElementAddress(index), value);
+        }
 
-        protected unsafe IntPtr ElementAddress(int index, int elementSize)
+        private IntPtr ElementAddress(int index)
         {
             if (index < 0 || index >= Length)
                 throw new ArgumentOutOfRangeException(nameof(index), "Array index out of range");
-            return Pointer + NativeRuntime.ArrayDataOffset + index * elementSize;
+            return Pointer + NativeRuntime.ArrayDataOffset + index * NativeValue<T>.Size;
         }
 
         public IEnumerator<T> GetEnumerator()
@@ -39,20 +55,12 @@ namespace UnhollowerBaseLib
         {
         }
 
-        public unsafe Il2CppStructArray(long size) : base(NativeRuntime.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, sizeof(T), size))
+        public Il2CppStructArray(long size) : base(size)
         {
         }
 
-        public Il2CppStructArray(T[] arr) : this((long)arr.Length)
+        public Il2CppStructArray(T[] arr) : base(arr)
         {
-            for (int i = 0; i < arr.Length; i++)
-                this[i] = arr[i];
-        }
-
-        public override unsafe T this[int index]
-        {
-            get => *(T*)ElementAddress(index, sizeof(T));
-            set => *(T*)ElementAddress(index, sizeof(T)) = value;
         }
 
         public static implicit operator Il2CppStructArray<T>(T[] arr) => arr == null ? null : new Il2CppStructArray<T>(arr);
@@ -64,24 +72,12 @@ namespace UnhollowerBaseLib
         {
         }
 
-        public Il2CppReferenceArray(long size) : base(NativeRuntime.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, IntPtr.Size, size))
+        public Il2CppReferenceArray(long size) : base(size)
         {
         }
 
-        public Il2CppReferenceArray(T[] arr) : this((long)arr.Length)
+        public Il2CppReferenceArray(T[] arr) : base(arr)
         {
-            for (int i = 0; i < arr.Length; i++)
-                this[i] = arr[i];
-        }
-
-        public override unsafe T this[int index]
-        {
-            get
-            {
-                IntPtr element = *(IntPtr*)ElementAddress(index, IntPtr.Size);
-                return element == IntPtr.Zero ? null : (T)Activator.CreateInstance(typeof(T), element);
-            }
-            set => *(IntPtr*)ElementAddress(index, IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
 
         public static implicit operator Il2CppReferenceArray<T>(T[] arr) => arr == null ? null : new Il2CppReferenceArray<T>(arr);
