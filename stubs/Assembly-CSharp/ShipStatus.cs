@@ -128,15 +128,8 @@ public class ShipStatus : InnerNetObject
     {
     }
 
-    public Il2CppSystem.Collections.Generic.Dictionary<SystemTypes, ISystemType> Systems
-    {
-        get
-        {
-            if (NativeValue<IntPtr>.Get(this, NativeFieldInfoPtr_Systems) == IntPtr.Zero)
-                NativeValue<Il2CppSystem.Collections.Generic.Dictionary<SystemTypes, ISystemType>>.Set(this, NativeFieldInfoPtr_Systems, new Il2CppSystem.Collections.Generic.Dictionary<SystemTypes, ISystemType>());
-            return NativeValue<Il2CppSystem.Collections.Generic.Dictionary<SystemTypes, ISystemType>>.Get(this, NativeFieldInfoPtr_Systems);
-        }
-    }
+    public Il2CppSystem.Collections.Generic.Dictionary<SystemTypes, ISystemType> Systems =>
+        NativeValue<Il2CppSystem.Collections.Generic.Dictionary<SystemTypes, ISystemType>>.GetOrCreate(this, NativeFieldInfoPtr_Systems, () => new Il2CppSystem.Collections.Generic.Dictionary<SystemTypes, ISystemType>());
 
     /// <summary>Whether the crew has done all its tasks.</summary>
     public bool CheckTaskCompletion()

@@ -60,15 +60,8 @@ namespace InnerNet
         }
 
         /// <summary>The messages the client finished, oldest first.</summary>
-        public Il2CppSystem.Collections.Generic.List<MessageWriter> SentMessages
-        {
-            get
-            {
-                if (NativeValue<IntPtr>.Get(this, NativeFieldInfoPtr_SentMessages) == IntPtr.Zero)
-                    NativeValue<Il2CppSystem.Collections.Generic.List<MessageWriter>>.Set(this, NativeFieldInfoPtr_SentMessages, new Il2CppSystem.Collections.Generic.List<MessageWriter>());
-                return NativeValue<Il2CppSystem.Collections.Generic.List<MessageWriter>>.Get(this, NativeFieldInfoPtr_SentMessages);
-            }
-        }
+        public Il2CppSystem.Collections.Generic.List<MessageWriter> SentMessages =>
+            NativeValue<Il2CppSystem.Collections.Generic.List<MessageWriter>>.GetOrCreate(this, NativeFieldInfoPtr_SentMessages, () => new Il2CppSystem.Collections.Generic.List<MessageWriter>());
 
         public MessageWriter StartRpc(uint targetNetId, byte callId, SendOption option)
         {

@@ -2,6 +2,7 @@
 // lists held in the dictionary's fields, so a wrapper made again from its address sees them.
 using System;
 using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
@@ -25,17 +26,9 @@ namespace Il2CppSystem.Collections.Generic
         {
         }
 
-        private unsafe List<T> Store<T>(IntPtr field)
-        {
-            var slot = (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field));
-            if (*slot == IntPtr.Zero)
-                *slot = new List<T>().Pointer;
-            return new List<T>(*slot);
-        }
+        private List<TKey> Keys => NativeValue<List<TKey>>.GetOrCreate(this, NativeFieldInfoPtr_keys, () => new List<TKey>());
 
-        private List<TKey> Keys => Store<TKey>(NativeFieldInfoPtr_keys);
-
-        private List<TValue> Values => Store<TValue>(NativeFieldInfoPtr_values);
+        private List<TValue> Values => NativeValue<List<TValue>>.GetOrCreate(this, NativeFieldInfoPtr_values, () => new List<TValue>());
 
         public int Count => Keys.Count;
 

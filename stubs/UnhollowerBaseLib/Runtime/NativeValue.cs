@@ -31,5 +31,13 @@ namespace UnhollowerBaseLib.Runtime
         public static T Get(Il2CppObjectBase obj, IntPtr field) => Read(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj) + (int)IL2CPP.il2cpp_field_get_offset(field));
 
         public static void Set(Il2CppObjectBase obj, IntPtr field, T value) => Write(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj) + (int)IL2CPP.il2cpp_field_get_offset(field), value);
+
+        /// <summary>The object in the field, made and put there on the first read.</summary>
+        public static T GetOrCreate(Il2CppObjectBase obj, IntPtr field, Func<T> create)
+        {
+            if (NativeValue<IntPtr>.Get(obj, field) == IntPtr.Zero)
+                Set(obj, field, create());
+            return Get(obj, field);
+        }
     }
 }
