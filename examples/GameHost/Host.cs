@@ -53,11 +53,18 @@ namespace GameHost
 
         public static PlayerControl Player(byte id) => PlayerControl.AllPlayerControls.First(p => p.PlayerId == id);
 
-        /// <summary>Hands each sent message to HandleRpc of the object it was sent to; returns them, oldest first.</summary>
-        public static MessageWriter[] Deliver()
+        /// <summary>The messages the client sent since the last take, oldest first.</summary>
+        public static MessageWriter[] TakeSent()
         {
             MessageWriter[] sent = AmongUsClient.Instance.SentMessages.ToArray();
             AmongUsClient.Instance.SentMessages.Clear();
+            return sent;
+        }
+
+        /// <summary>Hands each sent message to HandleRpc of the object it was sent to; returns them, oldest first.</summary>
+        public static MessageWriter[] Deliver()
+        {
+            MessageWriter[] sent = TakeSent();
             foreach (MessageWriter message in sent)
             {
                 PlayerControl target = PlayerControl.AllPlayerControls.First(p => p.NetId == message.TargetNetId);

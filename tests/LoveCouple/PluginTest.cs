@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using BepInEx;
 using GameHost;
 using Hazel;
@@ -37,12 +36,7 @@ namespace LoveCoupleMod.Tests.LoveCouple
         protected static void Receive(byte callId, params byte[] payload) => PlayerControl.LocalPlayer.HandleRpc(callId, MessageReader.Get(payload));
 
         /// <summary>The messages sent since the last look, without handing them on.</summary>
-        protected static MessageWriter[] Sent()
-        {
-            MessageWriter[] sent = AmongUsClient.Instance.SentMessages.ToArray();
-            AmongUsClient.Instance.SentMessages.Clear();
-            return sent;
-        }
+        protected static MessageWriter[] Sent() => Host.TakeSent();
 
         protected static void KillOthersThan(params byte[] alive)
         {
