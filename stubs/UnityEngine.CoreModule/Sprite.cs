@@ -1,6 +1,8 @@
 // Stand-in: the engine's sprite, texture and image loading (CoreModule and ImageConversionModule)
 // as interop-style shells. Nothing is drawn; a texture keeps the size of the image it was given.
 using System;
+using System.Buffers.Binary;
+using System.Linq;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
@@ -64,12 +66,12 @@ namespace UnityEngine
         /// <summary>Takes a PNG image into the texture, which then has the image's size.</summary>
         public static bool LoadImage(Texture2D tex, Il2CppStructArray<byte> data)
         {
-            byte[] png = { 0x89, (byte)'P', (byte)'N', (byte)'G' };
-            if (data == null || data.Length < 24 || data[0] != png[0] || data[1] != png[1] || data[2] != png[2] || data[3] != png[3])
+            byte[] bytes = data?.ToArray();
+            if (bytes == null || bytes.Length < 24 || !bytes.AsSpan(0, 4).SequenceEqual(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }))
                 return false;
             // The IHDR chunk comes first: its width and height are big-endian at bytes 16 and 20.
-            tex.width = data[16] << 24 | data[17] << 16 | data[18] << 8 | data[19];
-            tex.height = data[20] << 24 | data[21] << 16 | data[22] << 8 | data[23];
+            tex.width = BinaryPrimitives.ReadInt32BigEndian(bytes.AsSpan(16));
+            tex.height = BinaryPrimitives.ReadInt32BigEndian(bytes.AsSpan(20));
             return true;
         }
     }
