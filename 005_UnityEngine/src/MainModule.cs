@@ -377,7 +377,7 @@ namespace UnityEngine
                 // Holds the single argument for the native call. It lives on this method's stack
                 // for the duration of the call.
                 void** ptr = stackalloc void*[1];
-                *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)_unity_self);
+                *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)_unity_self));
                 // Exceptions are raised on the next line, before the result is unboxed, for the
                 // same reason as in the instance getters.
                 IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_duration_Injected_Private_Static_Single_byref_MainModule_0, IntPtr.Zero, (void**)ptr, ref exceptionPtr);

@@ -24,10 +24,10 @@ namespace UnityEngine
                 // The argument array has one slot per native parameter. Its length must match the
                 // parameter count of the method being invoked.
                 IntPtr* ptr = stackalloc IntPtr[1];
-                // The first slot holds the native pointer of the module wrapper.
+                // The first slot holds the module's data, unboxed from the wrapper's native object.
                 // Il2CppObjectBaseToPtrNotNull makes a null module fail here rather than reach
                 // native code.
-                ptr[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)_unity_self);
+                ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)_unity_self));
                 // The instance argument is IntPtr.Zero because the target is static. The native
                 // module travels as the first argument instead.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_EmissionModule_0, IntPtr.Zero, (void**)ptr, ref exc);
@@ -52,10 +52,10 @@ namespace UnityEngine
                 // There are two slots, one for the module and one for the curve, in the order the
                 // native signature declares them.
                 IntPtr* ptr = stackalloc IntPtr[2];
-                ptr[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)_unity_self);
+                ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)_unity_self));
                 // Il2CppObjectBaseToPtrNotNull means a null curve fails on the managed side before
                 // the native call.
-                ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value);
+                ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
                 // Nothing is returned, so the result pointer is ignored. A native exception still
                 // comes back through exc.
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_rateOverTime_Injected_Private_Static_Void_byref_EmissionModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, ref exc);
@@ -73,7 +73,7 @@ namespace UnityEngine
             {
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
-                ptr[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)_unity_self);
+                ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)_unity_self));
                 // The same pattern as get_enabled_Injected, except the boxed result is a float.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rateOverTimeMultiplier_Injected_Private_Static_Single_byref_EmissionModule_0, IntPtr.Zero, (void**)ptr, ref exc);
                 // The exception check must come before the unbox on the next line.

@@ -277,8 +277,8 @@ namespace UnityEngine {
 		}
 
 		/// <summary>
-		/// The boxed object pointer itself is passed here, not its unboxed data. This is unlike
-		/// SetTrails.
+		/// The unboxed data of the Trails value is passed here, as in SetTrails, so the engine
+		/// fills the caller's Trails.
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1794353, XrefRangeEnd = 1794354, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -286,7 +286,7 @@ namespace UnityEngine {
 			(this).Il2CppObjectBaseToPtrNotNull();
 			IntPtr exception = default;
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)sizeof(IntPtr))) = ((Il2CppObjectBase)trailData).Il2CppObjectBaseToPtrNotNull();
+			*(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)trailData).Il2CppObjectBaseToPtrNotNull());
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTrailDataInternal_Private_Void_byref_Trails_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}

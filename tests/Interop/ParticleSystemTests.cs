@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
@@ -97,18 +98,22 @@ namespace LoveCoupleMod.Tests.Interop
                 m_Lights = new ParticleSystem.PlaybackState.Lights { m_Random = new ParticleSystem.PlaybackState.Seed { x = 5, w = 8 }, m_ParticleEmissionCounter = 2.5f },
                 m_Trail = new ParticleSystem.PlaybackState.Trail { m_Timer = 0.75f },
             };
-            IntPtr handed = IntPtr.Zero;
+            var handed = new List<IntPtr>();
+            NativeMethodBody take = (self, args) => { handed.Add(args[0]); return IntPtr.Zero; };
             With(() =>
             {
                 var got = ps.GetTrails();
                 Assert.Equal((12, 30), (got.maxTrailCount, got.maxPositionsPerTrailCount));
                 ps.SetTrails(got);
+                ps.GetTrailDataInternal(ref got);
+                ps.SetTrails_Injected(ref got);
                 Assert.Equal(state, ps.GetPlaybackState());
             },
             (P(100663368), On(ps.Pointer, trails.Pointer)),
-            (P(100663369), (self, args) => { handed = args[0]; return IntPtr.Zero; }),
+            (P(100663369), take), (P(100663367), take), (P(100663428), take),
             (P(100663365), On(ps.Pointer, NativeMethods.Box(state))));
-            Assert.Equal(trails.Pointer + NativeRuntime.HeaderSize, handed);
+            // Each call hands the engine the Trails' data, which it reads or fills in place.
+            Assert.Equal(new[] { 1, 2, 3 }.Select(_ => trails.Pointer + NativeRuntime.HeaderSize), handed);
         }
 
         [Fact]
@@ -167,7 +172,7 @@ namespace LoveCoupleMod.Tests.Interop
             },
             (NativeMethods.ByToken<ParticleSystem.MainModule>(100663454), On(data, gradient.Pointer)),
             (NativeMethods.ByToken<ParticleSystem.MainModule>(100663455), (s, args) => { (self, handed) = (s, args[0]); return IntPtr.Zero; }),
-            (NativeMethods.ByToken<ParticleSystem.MainModule>(100663468), (s, args) => s == IntPtr.Zero && args[0] == main.Pointer ? NativeMethods.Box(4f) : IntPtr.Zero));
+            (NativeMethods.ByToken<ParticleSystem.MainModule>(100663468), (s, args) => s == IntPtr.Zero && args[0] == data ? NativeMethods.Box(4f) : IntPtr.Zero));
             Assert.Equal((data, gradient.Pointer + NativeRuntime.HeaderSize), (self, handed));
         }
 
@@ -191,9 +196,9 @@ namespace LoveCoupleMod.Tests.Interop
             (M(100663502), On(data, NativeMethods.Box((byte)2))),
             (M(100663505), On(data, NativeMethods.Box(10f))),
             (M(100663504), (self, args) => { log.Add($"set {self == data} {args[0] == curve.Pointer + NativeRuntime.HeaderSize}"); return IntPtr.Zero; }),
-            (M(100663506), (self, args) => NativeMethods.Box(self == IntPtr.Zero && args[0] == emission.Pointer)),
-            (M(100663509), (self, args) => self == IntPtr.Zero && args[0] == emission.Pointer ? NativeMethods.Box(20f) : IntPtr.Zero),
-            (M(100663508), (self, args) => { log.Add($"injected {args[0] == emission.Pointer} {args[1] == curve.Pointer}"); return IntPtr.Zero; }));
+            (M(100663506), (self, args) => NativeMethods.Box(self == IntPtr.Zero && args[0] == data)),
+            (M(100663509), (self, args) => self == IntPtr.Zero && args[0] == data ? NativeMethods.Box(20f) : IntPtr.Zero),
+            (M(100663508), (self, args) => { log.Add($"injected {args[0] == data} {args[1] == curve.Pointer + NativeRuntime.HeaderSize}"); return IntPtr.Zero; }));
             Assert.Equal(new[] { "set True True", "injected True True" }, log);
         }
 
