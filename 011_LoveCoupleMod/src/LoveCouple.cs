@@ -131,10 +131,12 @@ namespace LoveCoupleMod
 
             List<Player> allCrewmates = getCrewMates(BHNEINNHPIJ);
 
+            //Ein Zufallsgenerator für alle Ziehungen
+            System.Random random = new System.Random();
 
 
-            int indexOfCrewmate1 = (byte)new System.Random().Next(0, allCrewmates.Count);
-            int indexOfCrewmate2 = (byte)new System.Random().Next(0, allCrewmates.Count);
+            int indexOfCrewmate1 = (byte)random.Next(0, allCrewmates.Count);
+            int indexOfCrewmate2 = (byte)random.Next(0, allCrewmates.Count);
 
 
             if (indexOfCrewmate1 == indexOfCrewmate2) indexOfCrewmate2 = (indexOfCrewmate2+1)%allCrewmates.Count;
@@ -142,11 +144,11 @@ namespace LoveCoupleMod
 
             Player[] allImpostors = PlayerController.getImpostors();
 
-            byte isOneImpostor = (byte)new System.Random().Next(0, 3);
+            byte isOneImpostor = (byte)random.Next(0, 3);
 
             if (isOneImpostor == 0)
             {
-                indexOfCrewmate2 = (byte)new System.Random().Next(0, allImpostors.Length);
+                indexOfCrewmate2 = (byte)random.Next(0, allImpostors.Length);
             }
 
             Player crewmate1 = allCrewmates[indexOfCrewmate1];
