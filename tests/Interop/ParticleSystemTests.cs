@@ -113,7 +113,7 @@ namespace LoveCoupleMod.Tests.Interop
             (P(100663369), take), (P(100663367), take), (P(100663428), take),
             (P(100663365), On(ps.Pointer, NativeMethods.Box(state))));
             // Each call hands the engine the Trails' data, which it reads or fills in place.
-            Assert.Equal(new[] { 1, 2, 3 }.Select(_ => trails.Pointer + NativeRuntime.HeaderSize), handed);
+            Assert.Equal(Enumerable.Repeat(trails.Pointer + NativeRuntime.HeaderSize, 3), handed);
         }
 
         [Fact]
