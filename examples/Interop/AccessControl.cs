@@ -16,7 +16,7 @@ namespace Interop
             IntPtr getter = NativeMethods.ByToken<CommonAce>(100671803);
             NativeMethods.SetBody(getter, (instance, args) => NativeMethods.Box(8 + 8 + 4 * subAuthorities));
             var ace = new CommonAce(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CommonAce>.NativeClassPtr));
-            Console.WriteLine("009_Il2CppSystemSecurityAccessContro: CommonAce.BinaryLength with a SID of " + subAuthorities + " sub-authorities = " + ace.BinaryLength);
+            Console.WriteLine("Il2CppSystem.Security.AccessControl: CommonAce.BinaryLength with a SID of " + subAuthorities + " sub-authorities = " + ace.BinaryLength);
             NativeMethods.SetBody(getter, null);
         }
     }

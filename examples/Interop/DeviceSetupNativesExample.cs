@@ -14,7 +14,7 @@ namespace Interop
             // The engine's side of the getter: it parses the system's name into a Guid.
             NativeMethods.SetBody(NativeMethods.ByToken<global::DeviceSetupNatives>(100663300), (instance, args) =>
                 NativeMethods.Box(new Il2CppSystem.Guid(Guid.Parse(usbInterfaceClass))));
-            Console.WriteLine("013_part: UsbDeviceInterfaceGuid = " + global::DeviceSetupNatives.UsbDeviceInterfaceGuid);
+            Console.WriteLine("DeviceSetupNatives: UsbDeviceInterfaceGuid = " + global::DeviceSetupNatives.UsbDeviceInterfaceGuid);
         }
     }
 }

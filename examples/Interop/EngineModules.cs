@@ -1,6 +1,6 @@
-extern alias part003;
-extern alias part004;
-extern alias part008;
+extern alias SpriteShapeModule;
+extern alias ScreenCaptureModule;
+extern alias UnityEngineModule;
 
 using System;
 using UnhollowerBaseLib;
@@ -14,9 +14,9 @@ namespace Interop
     {
         public static void Run()
         {
-            Console.WriteLine("002_UnityEngine: CharacterInfo.Il2CppType = " + CharacterInfo.Il2CppType.FullName);
-            Console.WriteLine("003_U2D: SpriteShapeRenderer.Il2CppType = " + part003::UnityEngine.U2D.SpriteShapeRenderer.Il2CppType.FullName
-                + ", its module = " + part003::_Module_.Il2CppType.FullName);
+            Console.WriteLine("UnityEngine.TextRenderingModule: CharacterInfo.Il2CppType = " + CharacterInfo.Il2CppType.FullName);
+            Console.WriteLine("UnityEngine.SpriteShapeModule: SpriteShapeRenderer.Il2CppType = " + SpriteShapeModule::UnityEngine.U2D.SpriteShapeRenderer.Il2CppType.FullName
+                + ", its module = " + SpriteShapeModule::_Module_.Il2CppType.FullName);
 
             // The engine's side of CaptureScreenshot: it writes the screen to the file it is given.
             string written = null;
@@ -26,10 +26,10 @@ namespace Interop
                 return IntPtr.Zero;
             });
             ScreenCapture.CaptureScreenshot("screenshot-" + DateTime.Now.ToString("HHmmss") + ".png");
-            Console.WriteLine("004_UnityEngine: CaptureScreenshot handed the engine \"" + written + "\", module = " + part004::_Module_.Il2CppType.FullName);
+            Console.WriteLine("UnityEngine.ScreenCaptureModule: CaptureScreenshot handed the engine \"" + written + "\", module = " + ScreenCaptureModule::_Module_.Il2CppType.FullName);
 
-            Console.WriteLine("008_part: UnityEngine.dll module type = " + part008::_Module_.Il2CppType.FullName
-                + ", same type on a second read: " + (part008::_Module_.Il2CppType == part008::_Module_.Il2CppType));
+            Console.WriteLine("UnityEngine: UnityEngine.dll module type = " + UnityEngineModule::_Module_.Il2CppType.FullName
+                + ", same type on a second read: " + (UnityEngineModule::_Module_.Il2CppType == UnityEngineModule::_Module_.Il2CppType));
         }
     }
 }

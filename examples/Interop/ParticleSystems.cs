@@ -43,7 +43,7 @@ namespace Interop
             var read = new Il2CppStructArray<ParticleSystem.Particle>(4L);
             int count = system.GetParticles(read);
             for (int i = 0; i < count; i++)
-                Console.WriteLine($"005_UnityEngine: particle {i} after one step at {read[i].m_Position}, {read[i].m_Lifetime:F1}s left");
+                Console.WriteLine($"UnityEngine.ParticleSystemModule: particle {i} after one step at {read[i].m_Position}, {read[i].m_Lifetime:F1}s left");
         }
     }
 }

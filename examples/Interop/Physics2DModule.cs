@@ -36,7 +36,7 @@ namespace Interop
 
             var polygon = new PolygonCollider2D();
             polygon.points = new[] { new Vector2(0, 0), new Vector2(4, 0), new Vector2(4, 2), new Vector2(1, 3) };
-            Console.WriteLine("007_UnityEngine: PolygonCollider2D points " + string.Join(" ", polygon.points) + ", GetTotalPointCount() = "
+            Console.WriteLine("UnityEngine.Physics2DModule: PolygonCollider2D points " + string.Join(" ", polygon.points) + ", GetTotalPointCount() = "
                 + polygon.GetTotalPointCount() + ", bounds = " + polygon.bounds);
         }
     }

@@ -12,7 +12,7 @@ namespace Interop
             // The engine's side of defaultPhysicsScene: the first of the loaded scenes is the default one.
             int[] loadedScenes = { 4, 9, 16 };
             NativeMethods.SetBody(NativeMethods.ByToken<Physics>(100663320), (instance, args) => NativeMethods.Box(new PhysicsScene { m_Handle = loadedScenes[0] }));
-            Console.WriteLine("006_UnityEngine: loaded scenes " + string.Join(", ", loadedScenes) + ", Physics.defaultPhysicsScene handle = " + Physics.defaultPhysicsScene.m_Handle);
+            Console.WriteLine("UnityEngine.PhysicsModule: loaded scenes " + string.Join(", ", loadedScenes) + ", Physics.defaultPhysicsScene handle = " + Physics.defaultPhysicsScene.m_Handle);
         }
     }
 }

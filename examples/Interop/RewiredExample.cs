@@ -24,7 +24,7 @@ namespace Interop
             });
             var helper = new Player.ControllerHelper.PollingHelper(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper>.NativeClassPtr));
             int polled = helper.GetPollingInfos().Cast<List<ControllerPollingInfo>>().Count;
-            Console.WriteLine("012_Rewired: GetPollingInfos found " + polled + " polled elements for " + heldElements.Length + " held ones");
+            Console.WriteLine("Rewired: GetPollingInfos found " + polled + " polled elements for " + heldElements.Length + " held ones");
         }
     }
 }

@@ -22,7 +22,7 @@ namespace Interop
                 return IntPtr.Zero;
             });
             var e = new SettingsPropertyNotFoundException("Volume");
-            Console.WriteLine("010_Il2CppSystem: new SettingsPropertyNotFoundException(\"Volume\").Message = " + e.Message);
+            Console.WriteLine("Il2CppSystem: new SettingsPropertyNotFoundException(\"Volume\").Message = " + e.Message);
             NativeMethods.SetBody(constructor, null);
         }
     }

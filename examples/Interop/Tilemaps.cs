@@ -36,7 +36,7 @@ namespace Interop
             var tile = new TileBase(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TileBase>.NativeClassPtr));
             var positions = new[] { new Vector3Int(-2, 1, 0), new Vector3Int(3, 4, 0), new Vector3Int(0, -1, 0) };
             map.SetTiles(positions, new[] { tile, tile, tile });
-            Console.WriteLine("001_UnityEngineTilemaps: tiles set at " + string.Join(" ", positions) + ", cellBounds = " + map.cellBounds);
+            Console.WriteLine("UnityEngine.TilemapModule: tiles set at " + string.Join(" ", positions) + ", cellBounds = " + map.cellBounds);
         }
     }
 }

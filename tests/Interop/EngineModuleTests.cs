@@ -1,6 +1,6 @@
-extern alias part003;
-extern alias part004;
-extern alias part008;
+extern alias SpriteShapeModule;
+extern alias ScreenCaptureModule;
+extern alias UnityEngineModule;
 
 using System;
 using UnhollowerBaseLib;
@@ -59,18 +59,18 @@ namespace LoveCoupleMod.Tests.Interop
             var expected = new (Func<Il2CppSystem.Type> read, Il2CppSystem.Type type)[]
             {
                 (() => CharacterInfo.Il2CppType, Named("UnityEngine.TextRenderingModule.dll", "UnityEngine", "CharacterInfo")),
-                (() => part003::UnityEngine.U2D.SpriteShapeRenderer.Il2CppType, Named("UnityEngine.SpriteShapeModule.dll", "UnityEngine.U2D", "SpriteShapeRenderer")),
-                (() => part003::_Module_.Il2CppType, Named("UnityEngine.SpriteShapeModule.dll", "", "<Module>")),
+                (() => SpriteShapeModule::UnityEngine.U2D.SpriteShapeRenderer.Il2CppType, Named("UnityEngine.SpriteShapeModule.dll", "UnityEngine.U2D", "SpriteShapeRenderer")),
+                (() => SpriteShapeModule::_Module_.Il2CppType, Named("UnityEngine.SpriteShapeModule.dll", "", "<Module>")),
                 (() => ScreenCapture.Il2CppType, Named("UnityEngine.ScreenCaptureModule.dll", "UnityEngine", "ScreenCapture")),
-                (() => part004::_Module_.Il2CppType, Named("UnityEngine.ScreenCaptureModule.dll", "", "<Module>")),
-                (() => part008::_Module_.Il2CppType, Named("UnityEngine.dll", "", "<Module>")),
+                (() => ScreenCaptureModule::_Module_.Il2CppType, Named("UnityEngine.ScreenCaptureModule.dll", "", "<Module>")),
+                (() => UnityEngineModule::_Module_.Il2CppType, Named("UnityEngine.dll", "", "<Module>")),
             };
             foreach (var (read, type) in expected)
             {
                 Assert.True(read() == type, type.FullName);
                 Assert.True(read() == read());
             }
-            Assert.False(part004::_Module_.Il2CppType == part008::_Module_.Il2CppType);
+            Assert.False(ScreenCaptureModule::_Module_.Il2CppType == UnityEngineModule::_Module_.Il2CppType);
         }
     }
 }
