@@ -5,7 +5,7 @@ using UnhollowerRuntimeLib;
 
 namespace Interop
 {
-    /// <summary>Part 009.</summary>
+    /// <summary>Il2CppSystem.Security.AccessControl: mscorlib's CommonAce.</summary>
     public static unsafe class AccessControl
     {
         public static void Run()

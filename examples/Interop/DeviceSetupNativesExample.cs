@@ -3,7 +3,7 @@ using UnhollowerRuntimeLib;
 
 namespace Interop
 {
-    /// <summary>Part 013.</summary>
+    /// <summary>DeviceSetupNatives: the wrapper's static reads.</summary>
     public static unsafe class DeviceSetupNativesExample
     {
         public static void Run()

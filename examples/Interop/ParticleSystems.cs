@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace Interop
 {
-    /// <summary>Part 005: particles handed to the engine and read back, aged by the engine in between.</summary>
+    /// <summary>UnityEngine.ParticleSystemModule: particles handed to the engine and read back, aged by the engine in between.</summary>
     public static unsafe class ParticleSystems
     {
         public static void Run()

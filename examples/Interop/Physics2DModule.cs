@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace Interop
 {
-    /// <summary>Part 007: Physics2D's colliders.</summary>
+    /// <summary>UnityEngine.Physics2DModule: Physics2D's colliders.</summary>
     public static unsafe class Physics2DModule
     {
         public static void Run()

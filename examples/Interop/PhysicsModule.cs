@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace Interop
 {
-    /// <summary>Part 006: Physics.</summary>
+    /// <summary>UnityEngine.PhysicsModule: Physics.</summary>
     public static unsafe class PhysicsModule
     {
         public static void Run()

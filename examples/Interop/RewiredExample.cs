@@ -6,7 +6,7 @@ using UnhollowerRuntimeLib;
 
 namespace Interop
 {
-    /// <summary>Part 012.</summary>
+    /// <summary>Rewired: Rewired's polling helper.</summary>
     public static unsafe class RewiredExample
     {
         public static void Run()

@@ -5,7 +5,7 @@ using UnhollowerRuntimeLib;
 
 namespace Interop
 {
-    /// <summary>Part 010.</summary>
+    /// <summary>Il2CppSystem: System's settings exception.</summary>
     public static unsafe class SystemLibrary
     {
         public static void Run()

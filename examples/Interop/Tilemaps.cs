@@ -7,7 +7,7 @@ using UnityEngine.Tilemaps;
 
 namespace Interop
 {
-    /// <summary>Part 001: tiles set through the wrapper, and the bounds the engine computes from them.</summary>
+    /// <summary>UnityEngine.TilemapModule: tiles set through the wrapper, and the bounds the engine computes from them.</summary>
     public static unsafe class Tilemaps
     {
         public static void Run()

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace LoveCoupleMod.Tests.Interop
 {
-    /// <summary>Part 009: mscorlib's CommonAce.</summary>
+    /// <summary>Il2CppSystem.Security.AccessControl: mscorlib's CommonAce.</summary>
     public unsafe class CommonAceTests
     {
         private static readonly IntPtr BinaryLength = NativeMethods.ByToken<CommonAce>(100671803);

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace LoveCoupleMod.Tests.Interop
 {
-    /// <summary>Part 013: DeviceSetupNatives' static reads.</summary>
+    /// <summary>DeviceSetupNatives: the wrapper's static reads.</summary>
     public unsafe class DeviceSetupNativesTests
     {
         [Fact]

@@ -10,7 +10,7 @@ using static LoveCoupleMod.Tests.Interop.NativeBodies;
 
 namespace LoveCoupleMod.Tests.Interop
 {
-    /// <summary>Part 005: the ParticleSystem wrapper and its modules, with the tests playing the engine.</summary>
+    /// <summary>UnityEngine.ParticleSystemModule: the ParticleSystem wrapper and its modules, with the tests playing the engine.</summary>
     public unsafe class ParticleSystemTests
     {
         private static IntPtr P(int token) => NativeMethods.ByToken<ParticleSystem>(token);

@@ -8,7 +8,7 @@ using Il2CppList = Il2CppSystem.Collections.Generic;
 
 namespace LoveCoupleMod.Tests.Interop
 {
-    /// <summary>Part 007: Physics2D, PhysicsScene2D, Collider2D, Rigidbody2D, PolygonCollider2D, Effector2D.</summary>
+    /// <summary>UnityEngine.Physics2DModule: Physics2D, PhysicsScene2D, Collider2D, Rigidbody2D, PolygonCollider2D, Effector2D.</summary>
     public unsafe class Physics2DTests
     {
         private static IntPtr Rb(int token) => NativeMethods.ByToken<Rigidbody2D>(token);

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace LoveCoupleMod.Tests.Interop
 {
-    /// <summary>Part 006: Physics.</summary>
+    /// <summary>UnityEngine.PhysicsModule: Physics.</summary>
     public unsafe class PhysicsTests
     {
         private static readonly IntPtr DefaultPhysicsScene = NativeMethods.ByToken<Physics>(100663320);

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace LoveCoupleMod.Tests.Interop
 {
-    /// <summary>Part 012: the Rewired wrappers.</summary>
+    /// <summary>Rewired: the Rewired wrappers.</summary>
     public unsafe class RewiredTests
     {
         private static readonly IntPtr GetPollingInfos = NativeMethods.ByToken<Rewired.Player.ControllerHelper.PollingHelper>(0x0600247b);

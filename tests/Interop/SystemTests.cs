@@ -17,7 +17,7 @@ using static LoveCoupleMod.Tests.Interop.NativeBodies;
 
 namespace LoveCoupleMod.Tests.Interop
 {
-    /// <summary>Part 010: System's configuration, component model, CodeDom and TLS provider.</summary>
+    /// <summary>Il2CppSystem: System's configuration, component model, CodeDom and TLS provider.</summary>
     public unsafe class SystemTests
     {
         private static IntPtr M<T>(int token) => NativeMethods.ByToken<T>(token);

@@ -10,7 +10,7 @@ using static LoveCoupleMod.Tests.Interop.NativeBodies;
 
 namespace LoveCoupleMod.Tests.Interop
 {
-    /// <summary>Part 001: the Tilemap wrapper, with the tests playing the engine.</summary>
+    /// <summary>UnityEngine.TilemapModule: the Tilemap wrapper, with the tests playing the engine.</summary>
     public unsafe class TilemapTests
     {
         /// <summary>A tile class of the game's own, to give GetTile a second type argument.</summary>
