@@ -52,9 +52,8 @@ namespace UnityEngine
         {
             System.IntPtr exception = System.IntPtr.Zero;
             System.IntPtr* args = stackalloc System.IntPtr[1];
-            *(args + (1-1)) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(filename);
-            var 
-            result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CaptureScreenshot_Public_Static_Void_String_0, System.IntPtr.Zero, (void**) args, ref exception);
+            *args = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(filename);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CaptureScreenshot_Public_Static_Void_String_0, System.IntPtr.Zero, (void**) args, ref exception);
             // A native exception reported through the out pointer is rethrown here as a managed
             // exception.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
