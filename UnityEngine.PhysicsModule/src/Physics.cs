@@ -13,8 +13,7 @@ namespace UnityEngine
     {
         /// <summary>
         /// The static constructor resolves the native class once and caches all method pointers
-        /// before any member of this wrapper is used. Only defaultPhysicsScene calls one of them in
-        /// the code shown.
+        /// before any member of this wrapper is used. Only defaultPhysicsScene calls one of them.
         /// </summary>
         static Physics()
         {
