@@ -31,7 +31,7 @@ public sealed class CommonAce : QualifiedAce {
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns the Int32 result boxed, so it is unboxed and read through the
             // data pointer rather than cast from the returned handle.
-            return *(int*)(nint)IL2CPP.il2cpp_object_unbox(result);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
