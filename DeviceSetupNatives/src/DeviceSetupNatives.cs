@@ -96,7 +96,7 @@ public abstract partial class DeviceSetupNatives : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<DeviceSetupNatives>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "DeviceSetupNatives");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DeviceSetupNatives>.NativeClassPtr);
-		// The file came without its generated tokens; these four are the stand-in runtime's own.
+		// These four tokens are the stand-in runtime's own.
 		DeviceSetupNatives.NativeMethodInfoPtr_get_MAX_DEVICE_ID_LEN_BufferSizeInBytes_Internal_Static_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceSetupNatives>.NativeClassPtr, 100663297);
 		DeviceSetupNatives.NativeMethodInfoPtr_get_MAX_DEVICE_ID_LEN_BufferSizeInChars_Internal_Static_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceSetupNatives>.NativeClassPtr, 100663298);
 		DeviceSetupNatives.NativeMethodInfoPtr_get_GUID_BluetoothClassGuid_Internal_Static_get_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceSetupNatives>.NativeClassPtr, 100663299);
