@@ -58,11 +58,11 @@ namespace LoveCoupleMod
             {
                 
                 //Setzt, dass beide Lover sterben
-                case (byte)51:
+                case (byte)CustomRPC.SyncCustomSettings:
                     CustomGameOptions.BothLoversDie = reader.ReadBoolean();
                     break;
                 //Erstellt die Constraints zwischen zwei Leuten und spawnt das Herz
-                case (byte)50:
+                case (byte)CustomRPC.SetCouple:
 
                     byte player = reader.ReadByte();
                     byte swapPlayer = reader.ReadByte();
@@ -101,12 +101,12 @@ namespace LoveCoupleMod
                     break;
 
 
-                case (byte)53:
+                case (byte)CustomRPC.LoveWin:
                     LoveCoupleWins();
                     break;
 
                //Sterben wenn Lover tot
-                case (byte)52:
+                case (byte)CustomRPC.LoveSuicide:
                     byte loverId = reader.ReadByte();
                     Player lover = PlayerController.getPlayerById(loverId);
 
@@ -159,7 +159,7 @@ namespace LoveCoupleMod
                 crewmate2 = allImpostors[indexOfCrewmate2];
             }
 
-            MessageWriter writer = AmongUsClient.Instance.StartRpc(PlayerControl.LocalPlayer.NetId, (byte)50, Hazel.SendOption.Reliable);
+            MessageWriter writer = AmongUsClient.Instance.StartRpc(PlayerControl.LocalPlayer.NetId, (byte)CustomRPC.SetCouple, Hazel.SendOption.Reliable);
             writer.Write(crewmate1.playerdata.PlayerId);
             writer.Write(crewmate2.playerdata.PlayerId);
             writer.Write(isOneImpostor);
@@ -191,7 +191,7 @@ namespace LoveCoupleMod
 
             if (PlayerControl.AllPlayerControls.Count > 1)
             {
-                MessageWriter writer = AmongUsClient.Instance.StartRpc(PlayerControl.LocalPlayer.NetId, (byte)51, Hazel.SendOption.Reliable);
+                MessageWriter writer = AmongUsClient.Instance.StartRpc(PlayerControl.LocalPlayer.NetId, (byte)CustomRPC.SyncCustomSettings, Hazel.SendOption.Reliable);
                 writer.Write(CustomGameOptions.BothLoversDie );
                 writer.EndMessage();
             }
@@ -217,7 +217,7 @@ namespace LoveCoupleMod
 
 
                     //Tod an anderen Spieler Komunizieren
-                    MessageWriter writer = AmongUsClient.Instance.StartRpc(PlayerControl.LocalPlayer.NetId, (byte)52, Hazel.SendOption.Reliable);
+                    MessageWriter writer = AmongUsClient.Instance.StartRpc(PlayerControl.LocalPlayer.NetId, (byte)CustomRPC.LoveSuicide, Hazel.SendOption.Reliable);
                     writer.Write(lover.lover.playerdata.PlayerId);
                     writer.EndMessage();
 
@@ -349,7 +349,7 @@ namespace LoveCoupleMod
 
             if (result == EndReason.LoveWin)
             {
-                MessageWriter writer = AmongUsClient.Instance.StartRpc(PlayerControl.LocalPlayer.NetId, (byte)53, Hazel.SendOption.Reliable);
+                MessageWriter writer = AmongUsClient.Instance.StartRpc(PlayerControl.LocalPlayer.NetId, (byte)CustomRPC.LoveWin, Hazel.SendOption.Reliable);
                 writer.Write((byte)result);
                 writer.EndMessage();
 
