@@ -309,14 +309,14 @@ namespace LoveCoupleMod
             {
                 if (__instance.GetIl2CppType() == AirshipStatus.Il2CppType)
                 {
-                    HeliSabotageSystem oxySys = __instance.Systems[SystemTypes.Reactor].Cast<HeliSabotageSystem>();
-                    if (oxySys.IsActive && (oxySys.Countdown <= 0f))
+                    HeliSabotageSystem heliSys = __instance.Systems[SystemTypes.Reactor].Cast<HeliSabotageSystem>();
+                    if (heliSys.IsActive && (heliSys.Countdown <= 0f))
                         return true;
                 }
                 else
                 {
-                    ReactorSystemType oxySys = __instance.Systems[SystemTypes.Reactor].Cast<ReactorSystemType>();
-                    if (oxySys.IsActive && (oxySys.Countdown <= 0f))
+                    ReactorSystemType reactorSys = __instance.Systems[SystemTypes.Reactor].Cast<ReactorSystemType>();
+                    if (reactorSys.IsActive && (reactorSys.Countdown <= 0f))
                         return true;
                 }
             }
@@ -330,8 +330,8 @@ namespace LoveCoupleMod
 
             if (__instance.Systems.ContainsKey(SystemTypes.Laboratory))
             {
-                ReactorSystemType oxySys = __instance.Systems[SystemTypes.Laboratory].Cast<ReactorSystemType>();
-                if (oxySys.IsActive && (oxySys.Countdown <= 0f))
+                ReactorSystemType laboratorySys = __instance.Systems[SystemTypes.Laboratory].Cast<ReactorSystemType>();
+                if (laboratorySys.IsActive && (laboratorySys.Countdown <= 0f))
                     return true;
             }
 
