@@ -271,12 +271,12 @@ namespace LoveCoupleMod
         public static void Postfix(PlayerControl __instance, PlayerControl DGDGDKCCKHJ)
         {
 
-            Player dielover = PlayerController.getPlayerById(__instance.PlayerId);
-            Love GameOverLover = (Love) dielover.GetComponentByName("Love");
+            Player killer = PlayerController.getPlayerById(__instance.PlayerId);
+            Love killerLove = (Love) killer.GetComponentByName("Love");
 
-            if(GameOverLover != null)
+            if(killerLove != null)
             {
-                if(!GameOverLover.spawnedAsImpostor) dielover.setImpostor(false);
+                if(!killerLove.spawnedAsImpostor) killer.setImpostor(false);
             }
 
         }
