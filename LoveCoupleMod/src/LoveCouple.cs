@@ -135,8 +135,8 @@ namespace LoveCoupleMod
             System.Random random = new System.Random();
 
 
-            int indexOfCrewmate1 = (byte)random.Next(0, allCrewmates.Count);
-            int indexOfCrewmate2 = (byte)random.Next(0, allCrewmates.Count);
+            int indexOfCrewmate1 = random.Next(0, allCrewmates.Count);
+            int indexOfCrewmate2 = random.Next(0, allCrewmates.Count);
 
 
             if (indexOfCrewmate1 == indexOfCrewmate2) indexOfCrewmate2 = (indexOfCrewmate2+1)%allCrewmates.Count;
@@ -148,7 +148,7 @@ namespace LoveCoupleMod
 
             if (isOneImpostor == 0)
             {
-                indexOfCrewmate2 = (byte)random.Next(0, allImpostors.Length);
+                indexOfCrewmate2 = random.Next(0, allImpostors.Length);
             }
 
             Player crewmate1 = allCrewmates[indexOfCrewmate1];
