@@ -57,7 +57,6 @@ namespace UnityEngine
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Collider2D.NativeMethodInfoPtr_get_attachedRigidbody_Public_get_Rigidbody2D_0, this.Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Rigidbody2D result;
 				// A zero pointer becomes null rather than a wrapper around zero.
 				if (intPtr2 == IntPtr.Zero)
@@ -68,7 +67,7 @@ namespace UnityEngine
 				{
 					// A new wrapper is made on every read, so two reads of the same rigidbody are
 					// not reference-equal.
-					result = new Rigidbody2D(intPtr3);
+					result = new Rigidbody2D(intPtr2);
 				}
 				return result;
 			}

@@ -245,12 +245,11 @@ namespace UnityEngine
                 // list's native address, not the list contents.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_LastDisabledRigidbody2D, (void*)(&ptr));
 
-                IntPtr intPtr = ptr;
                 Il2CppSystem.Collections.Generic.List<Rigidbody2D> list;
 
                 // An unset native field stays null on the managed side. This prevents a wrapper
                 // from being built around a zero pointer.
-                if (intPtr == IntPtr.Zero)
+                if (ptr == IntPtr.Zero)
                 {
                     list = null;
                 }
@@ -260,7 +259,7 @@ namespace UnityEngine
                     // objects over the same native list, so compare their pointers, not the
                     // wrappers themselves, and expect changes made through either to affect the
                     // shared native list.
-                    list = new Il2CppSystem.Collections.Generic.List<Rigidbody2D>(intPtr);
+                    list = new Il2CppSystem.Collections.Generic.List<Rigidbody2D>(ptr);
                 }
 
                 return list;

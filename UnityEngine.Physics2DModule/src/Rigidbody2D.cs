@@ -151,11 +151,10 @@ namespace UnityEngine
                 // box, so nothing is unboxed.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sharedMaterial_Public_get_PhysicsMaterial2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr value = intPtr;
                 // A zero pointer becomes a managed null, meaning no material is assigned. Any
                 // other pointer gets a new wrapper on each call, so two reads can return different
                 // managed objects for the same native material.
-                return (intPtr == IntPtr.Zero) ? null : new PhysicsMaterial2D(value);
+                return (intPtr == IntPtr.Zero) ? null : new PhysicsMaterial2D(intPtr);
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1795593, XrefRangeEnd = 1795594, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
