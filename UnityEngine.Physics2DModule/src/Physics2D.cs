@@ -130,7 +130,7 @@ namespace UnityEngine
                 // il2cpp_runtime_invoke returns the PhysicsScene2D struct boxed. Unboxing yields a
                 // pointer into the box, and dereferencing it copies the struct out, so the caller
                 // gets a plain value rather than a reference to native memory.
-                return *(PhysicsScene2D*)(IntPtr)IL2CPP.il2cpp_object_unbox(num);
+                return *(PhysicsScene2D*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
         }
 
@@ -151,7 +151,7 @@ namespace UnityEngine
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The bool comes back boxed like any value-type return, and dereferencing the
                 // unboxed pointer copies it out.
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(num);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
         }
 
@@ -269,7 +269,7 @@ namespace UnityEngine
                 // Only the native pointer of value is stored. The native field then refers to the
                 // same list object the caller holds, so later changes through that wrapper are
                 // seen by the native side.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_LastDisabledRigidbody2D, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_LastDisabledRigidbody2D, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
