@@ -136,7 +136,7 @@ public sealed class PolygonCollider2D : Collider2D
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	/// <summary>
-	/// The native object is allocated first by the pointer constructor, and only then is the native
+	/// The native object is allocated and given to the pointer constructor, and only then is the native
 	/// parameterless constructor run on it. Skipping the invoke would leave a wrapper over an
 	/// object whose constructor never ran.
 	/// </summary>

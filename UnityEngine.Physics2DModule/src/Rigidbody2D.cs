@@ -22,7 +22,7 @@ namespace UnityEngine
                 // so a dead wrapper fails before any native call is made.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The native call stores an exception object here instead of throwing across the
-                // boundary. The field must start at zero so that the check after the call sees
+                // boundary. The slot must start at zero so that the check after the call sees
                 // only what this call wrote.
                 IntPtr exc = default(IntPtr);
                 // A null argument block is passed because the getter takes no parameters.
@@ -911,7 +911,7 @@ namespace UnityEngine
             // constructor invokes it after allocation.
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rigidbody2D>.NativeClassPtr, 100663490);
             // The "Injected" entries are resolved here with the rest, but none of the wrappers
-            // shown invoke them.
+            // here invoke them.
             NativeMethodInfoPtr_get_position_Injected_Private_Void_byref_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rigidbody2D>.NativeClassPtr, 100663491);
             NativeMethodInfoPtr_set_position_Injected_Private_Void_byref_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rigidbody2D>.NativeClassPtr, 100663492);
             NativeMethodInfoPtr_SetRotation_Quaternion_Injected_Private_Void_byref_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rigidbody2D>.NativeClassPtr, 100663493);
@@ -1030,7 +1030,7 @@ namespace UnityEngine
         private static readonly IntPtr NativeMethodInfoPtr_set_bodyType_Public_set_Void_RigidbodyType2D_0;
 
         /// <summary>
-        /// Handle resolved in the static constructor, but no wrapper shown invokes it.
+        /// Handle resolved in the static constructor, but no wrapper here invokes it.
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_SetDragBehaviour_Internal_Void_Boolean_0;
 
@@ -1081,7 +1081,7 @@ namespace UnityEngine
         private static readonly IntPtr NativeMethodInfoPtr_get_attachedColliderCount_Public_get_Int32_0;
 
         /// <summary>
-        /// IsTouching has several native overloads. Each has its own handle, and the wrapper shown
+        /// IsTouching has several native overloads. Each has its own handle, and the wrapper here
         /// binds only to the single-collider one.
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_IsTouching_Public_Boolean_Collider2D_0;
