@@ -10,16 +10,16 @@ namespace Il2CppSystem.ComponentModel
         [CallerCount(6701)]
         public static unsafe void Trace(string message, Il2CppReferenceArray<Il2CppSystem.Object> args)
         {
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             System.IntPtr* argumentPointers = stackalloc System.IntPtr[2];
             argumentPointers[0] = message == null ? System.IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(message);
             argumentPointers[1] = args == null ? System.IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(args);
             // Runtime invoke takes a null instance pointer because the method is static. Any
-            // exception thrown natively is written into ret, not raised here.
-            IntPtr ret2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trace_Internal_Static_Void_String_ArrayOf_Object_0, IntPtr.Zero, (void**)argumentPointers, ref ret);
-            // Rethrows the native exception captured in ret; when ret stays zero, nothing is
+            // exception thrown natively is written into exc, not raised here.
+            IntPtr ret2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trace_Internal_Static_Void_String_ArrayOf_Object_0, IntPtr.Zero, (void**)argumentPointers, ref exc);
+            // Rethrows the native exception captured in exc; when exc stays zero, nothing is
             // thrown.
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_Trace_Internal_Static_Void_String_ArrayOf_Object_0;

@@ -20,12 +20,12 @@ namespace Il2CppSystem.Configuration
         {
             // The native call writes any thrown native exception into this slot, so it must start
             // at zero to mean no error.
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr ex = IntPtr.Zero;
             // No arguments are passed, so null stands in for the argument array.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
             // Rethrows on the managed side any exception the native constructor raised, so a
             // failed construction never returns silently.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
         [CallerCount(0)]
@@ -56,9 +56,9 @@ namespace Il2CppSystem.Configuration
             // as it is converted.
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(message);
-            IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr ex = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
         [CallerCount(0)]
@@ -70,9 +70,9 @@ namespace Il2CppSystem.Configuration
             // A null inner exception is allowed here, unlike the instance pointer, which uses the
             // NotNull conversion.
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(innerException);
-            IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr ex = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
         [System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

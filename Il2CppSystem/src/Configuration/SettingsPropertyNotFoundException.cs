@@ -20,10 +20,10 @@ namespace Il2CppSystem.Configuration
         {
             // Cleared so that a nonzero value after the call can only mean the native constructor
             // threw.
-            IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr ex = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
             // Turns a native exception reported by the call into a managed one.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
         [CallerCount(0)]
@@ -54,9 +54,9 @@ namespace Il2CppSystem.Configuration
             // The managed message is copied into a native string before it is handed to the native
             // constructor.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(message);
-            IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr ex = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
         [CallerCount(0)]
@@ -68,9 +68,9 @@ namespace Il2CppSystem.Configuration
             // This conversion accepts a null inner exception; only the target instance must be
             // non-null.
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(innerException);
-            IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr ex = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
         [System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -19,10 +19,10 @@ namespace Il2CppSystem.Configuration
         public unsafe SettingsPropertyWrongTypeException() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SettingsPropertyWrongTypeException>.NativeClassPtr))
         {
             // The exception slot starts at zero so that only a real native throw sets it.
-            IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr ex = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
             // Surfaces any native failure as a managed exception before the constructor returns.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
         [CallerCount(0)]
@@ -52,9 +52,9 @@ namespace Il2CppSystem.Configuration
             // A managed string cannot be passed directly, so it is converted to a native string
             // first.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(message);
-            IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr ex = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
         [CallerCount(0)]
@@ -65,9 +65,9 @@ namespace Il2CppSystem.Configuration
             args[0] = IL2CPP.ManagedStringToIl2Cpp(message);
             // The inner exception may be null; the instance pointer is required to be non-null.
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(innerException);
-            IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr ex = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
         [System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
