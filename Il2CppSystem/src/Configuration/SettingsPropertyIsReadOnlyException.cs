@@ -103,7 +103,7 @@ namespace Il2CppSystem.Configuration
         /// <summary>
         /// Wraps an existing native object by pointer without running any native constructor.
         /// </summary>
-        public SettingsPropertyIsReadOnlyException(IntPtr a) : base(a)
+        public SettingsPropertyIsReadOnlyException(IntPtr pointer) : base(pointer)
         {
         }
 

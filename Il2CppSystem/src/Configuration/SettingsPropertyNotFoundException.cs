@@ -101,7 +101,7 @@ namespace Il2CppSystem.Configuration
         /// <summary>
         /// Adopts a pointer to a native object that already exists; no native constructor runs.
         /// </summary>
-        public SettingsPropertyNotFoundException(IntPtr a) : base(a)
+        public SettingsPropertyNotFoundException(IntPtr pointer) : base(pointer)
         {
         }
 

@@ -98,7 +98,7 @@ namespace Il2CppSystem.Configuration
         /// <summary>
         /// Wraps a native object that was already built, so no constructor call is made.
         /// </summary>
-        public SettingsPropertyWrongTypeException(IntPtr a) : base(a)
+        public SettingsPropertyWrongTypeException(IntPtr pointer) : base(pointer)
         {
         }
 
