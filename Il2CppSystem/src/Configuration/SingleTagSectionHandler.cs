@@ -39,10 +39,9 @@ public class SingleTagSectionHandler : Object
         // native subclass runs instead of the base method.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Create_Public_Virtual_New_Object_Object_Object_XmlNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr2 = intPtr;
         // A null native result becomes null. Any other result is wrapped as a plain Object, not as
         // a more derived wrapper type.
-        return (intPtr == IntPtr.Zero) ? null : new Object(intPtr2);
+        return (intPtr == IntPtr.Zero) ? null : new Object(intPtr);
     }
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
