@@ -16,7 +16,7 @@ namespace Il2CppSystem.ComponentModel
             argumentPointers[1] = args == null ? System.IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(args);
             // Runtime invoke takes a null instance pointer because the method is static. Any
             // exception thrown natively is written into exc, not raised here.
-            IntPtr ret2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trace_Internal_Static_Void_String_ArrayOf_Object_0, IntPtr.Zero, (void**)argumentPointers, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trace_Internal_Static_Void_String_ArrayOf_Object_0, IntPtr.Zero, (void**)argumentPointers, ref exc);
             // Rethrows the native exception captured in exc; when exc stays zero, nothing is
             // thrown.
             Il2CppException.RaiseExceptionIfNecessary(exc);

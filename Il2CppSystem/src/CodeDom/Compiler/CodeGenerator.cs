@@ -20,7 +20,7 @@ public partial class CodeGenerator : Object
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ValidateIdentifier_Protected_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ValidateIdentifier_Protected_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		// A native exception comes back through exc instead of unwinding, so it only reaches the
 		// caller if it is rethrown here.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -34,7 +34,7 @@ public partial class CodeGenerator : Object
 		void** ptr = stackalloc void*[1];
 		// A null e is passed on as a null pointer; no check happens here.
 		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateIdentifiers_Public_Static_Void_CodeObject_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateIdentifiers_Public_Static_Void_CodeObject_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
