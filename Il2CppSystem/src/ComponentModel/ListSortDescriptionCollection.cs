@@ -42,7 +42,7 @@ public class ListSortDescriptionCollection : Il2CppSystem.Object
         // A single-slot argument array on the stack holds the pointer to the sorts array; a null
         // array is passed as a zero pointer, and the native constructor decides what that means.
         void** ptr = stackalloc void*[1];
-        *(nint*)((nuint)ptr + (ulong)(nint)0 * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(sorts);
+        ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(sorts);
         IntPtr exception = default(IntPtr);
         IL2CPP.il2cpp_runtime_invoke(ListSortDescriptionCollection.NativeMethodInfoPtr__ctor_Public_Void_ArrayOf_ListSortDescription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -87,7 +87,7 @@ public class ListSortDescriptionCollection : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** ptr = stackalloc void*[1];
-        *(nint*)((nuint)ptr + (ulong)(nint)0 * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+        ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr exception = default(IntPtr);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ListSortDescriptionCollection.NativeMethodInfoPtr_System_Collections_IList_Add_Private_Virtual_Final_New_Int32_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -111,7 +111,7 @@ public class ListSortDescriptionCollection : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** ptr = stackalloc void*[1];
-        *(nint*)((nuint)ptr + (ulong)(nint)0 * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+        ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr exception = default(IntPtr);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ListSortDescriptionCollection.NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -125,7 +125,7 @@ public class ListSortDescriptionCollection : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** ptr = stackalloc void*[1];
-        *(nint*)((nuint)ptr + (ulong)(nint)0 * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+        ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr exception = default(IntPtr);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ListSortDescriptionCollection.NativeMethodInfoPtr_IndexOf_Public_Virtual_Final_New_Int32_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -140,7 +140,7 @@ public class ListSortDescriptionCollection : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** ptr = stackalloc void*[1];
-        *(nint*)((nuint)ptr + (ulong)(nint)0 * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+        ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr exception = default(IntPtr);
         // Remove has no result; a failure surfaces only as a rethrown exception.
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ListSortDescriptionCollection.NativeMethodInfoPtr_System_Collections_IList_Remove_Private_Virtual_Final_New_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
