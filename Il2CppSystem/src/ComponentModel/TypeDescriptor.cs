@@ -28,7 +28,7 @@ namespace Il2CppSystem.ComponentModel
         {
             Il2CppClassPointerStore<TypeDescriptor>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.dll", "System.ComponentModel", "TypeDescriptor");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypeDescriptor>.NativeClassPtr);
-            // The file that came held no token for Trace; this one is this build's own.
+            // No native token is known for Trace; this one is this project's own.
             NativeMethodInfoPtr_Trace_Internal_Static_Void_String_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypeDescriptor>.NativeClassPtr, 100667101);
         }
 

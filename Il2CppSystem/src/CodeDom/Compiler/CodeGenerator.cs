@@ -46,7 +46,7 @@ public partial class CodeGenerator : Object
 	{
 		Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.dll", "System.CodeDom.Compiler", "CodeGenerator");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr);
-		// The files that came held no tokens for these two methods; these are this build's own.
+		// No native tokens are known for these two methods; these two are this project's own.
 		NativeMethodInfoPtr_ValidateIdentifier_Protected_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, 100667001);
 		NativeMethodInfoPtr_ValidateIdentifiers_Public_Static_Void_CodeObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, 100667002);
 	}
