@@ -81,7 +81,7 @@ public sealed class PolygonCollider2D : Collider2D
 			IntPtr intPtr = IntPtr.Zero;
 			// One argument slot is needed for the single setter parameter.
 			void** ptr = stackalloc void*[1];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The setter returns void, so only the exception slot is checked.
 			IL2CPP.il2cpp_runtime_invoke(PolygonCollider2D.NativeMethodInfoPtr_set_points_Public_set_Void_ArrayOf_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
