@@ -179,15 +179,15 @@ namespace UnityEngine
                 {
                     // Receives a native exception object, if any. It has to start at zero so that
                     // a call which did not throw is not mistaken for a failure.
-                    IntPtr ptr = default(IntPtr);
+                    IntPtr exc = default(IntPtr);
                     // EmissionModule is a value type, so the instance argument is the unboxed
                     // data, not the box header. Passing this.Pointer directly would shift every
                     // field access inside the native method. The getter takes no arguments, so the
                     // argument array is null.
-                    IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**) (null), ref ptr);
+                    IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**) (null), ref exc);
                     // Checked before the return value is touched. When the call throws, the
                     // returned pointer is not a usable boxed bool.
-                    Il2CppException.RaiseExceptionIfNecessary(ptr);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The result comes back boxed, and only its first byte is read. Any nonzero
                     // byte counts as true, so for example 1 and 255 both read as enabled.
                     byte result = *(byte*) IL2CPP.il2cpp_object_unbox(__returnValue);
@@ -208,7 +208,7 @@ namespace UnityEngine
                 {
                     // Same exception slot as in the getters, and it must start at zero for the
                     // same reason.
-                    IntPtr ptr = default(IntPtr);
+                    IntPtr exc = default(IntPtr);
                     // One argument slot for the single MinMaxCurve parameter. It lives on the
                     // stack, so it is valid only for the duration of this invoke.
                     IntPtr* intPtr = stackalloc IntPtr[1];
@@ -217,8 +217,8 @@ namespace UnityEngine
                     intPtr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
                     // Again the unboxed data of this module is the instance. This way the native
                     // setter writes into this copy.
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_rateOverTime_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**) intPtr, ref ptr);
-                    Il2CppException.RaiseExceptionIfNecessary(ptr);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_rateOverTime_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**) intPtr, ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
                     
                 }
             }
@@ -233,9 +233,9 @@ namespace UnityEngine
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1794257, XrefRangeEnd = 1794258, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    IntPtr ptr = default(IntPtr);
-                    IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rateOverTimeMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**) (null), ref ptr);
-                    Il2CppException.RaiseExceptionIfNecessary(ptr);
+                    IntPtr exc = default(IntPtr);
+                    IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rateOverTimeMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**) (null), ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The float is copied out of the boxed result right away. Four bytes are read
                     // from the start of the unboxed data.
                     float result = *(float*) IL2CPP.il2cpp_object_unbox(__returnValue);

@@ -312,7 +312,7 @@ namespace UnityEngine
             /// This only wraps an existing native pointer and allocates nothing on the native side.
             /// The pointer must refer to a boxed native Trails value.
             /// </summary>
-            public Trails(IntPtr a):base(a)
+            public Trails(IntPtr pointer):base(pointer)
             {
             }
         }
@@ -376,7 +376,7 @@ namespace UnityEngine
             /// <summary>
             /// This wraps an existing native module value and runs no native constructor.
             /// </summary>
-            public VelocityOverLifetimeModule(IntPtr a):base(a)
+            public VelocityOverLifetimeModule(IntPtr pointer):base(pointer)
             {
             }
         }
@@ -425,7 +425,7 @@ namespace UnityEngine
                 ParticleSystem.LimitVelocityOverLifetimeModule.NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParticleSystem.LimitVelocityOverLifetimeModule>.NativeClassPtr, 100663531);
             }
 
-            public LimitVelocityOverLifetimeModule(IntPtr a):base(a)
+            public LimitVelocityOverLifetimeModule(IntPtr pointer):base(pointer)
             {
             }
         }
@@ -475,7 +475,7 @@ namespace UnityEngine
                 ParticleSystem.InheritVelocityModule.NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParticleSystem.InheritVelocityModule>.NativeClassPtr, 100663532);
             }
 
-            public InheritVelocityModule(IntPtr a):base(a)
+            public InheritVelocityModule(IntPtr pointer):base(pointer)
             {
             }
         }
@@ -525,7 +525,7 @@ namespace UnityEngine
                 ParticleSystem.LifetimeByEmitterSpeedModule.NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParticleSystem.LifetimeByEmitterSpeedModule>.NativeClassPtr, 100663533);
             }
 
-            public LifetimeByEmitterSpeedModule(IntPtr a):base(a)
+            public LifetimeByEmitterSpeedModule(IntPtr pointer):base(pointer)
             {
             }
         }
