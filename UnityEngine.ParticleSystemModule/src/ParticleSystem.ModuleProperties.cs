@@ -25,7 +25,7 @@ namespace UnityEngine
 			// The native call returns a boxed JobHandle; unboxing yields a pointer to the struct
 			// inside the box, and dereferencing copies the struct out by value, so the result does
 			// not depend on the box afterwards.
-			return *(JobHandle*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr)).ToPointer();
+			return *(JobHandle*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		/// <summary>

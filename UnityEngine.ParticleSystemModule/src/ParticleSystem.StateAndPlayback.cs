@@ -31,7 +31,7 @@ namespace UnityEngine {
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Unboxing gives a pointer to the raw float inside the native box, which is copied
 				// out by dereferencing it.
-				return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -47,7 +47,7 @@ namespace UnityEngine {
 				IntPtr* intPtr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_maxParticles_Public_get_Int32_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -64,7 +64,7 @@ namespace UnityEngine {
 				IntPtr* intPtr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_simulationSpace_Public_get_ParticleSystemSimulationSpace_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(ParticleSystemSimulationSpace*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(ParticleSystemSimulationSpace*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace UnityEngine {
 				IntPtr* intPtr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_scalingMode_Public_get_ParticleSystemScalingMode_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(ParticleSystemScalingMode*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(ParticleSystemScalingMode*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -90,7 +90,7 @@ namespace UnityEngine {
 				IntPtr* intPtr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_automaticCullingEnabled_Public_get_Boolean_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -107,7 +107,7 @@ namespace UnityEngine {
 				IntPtr* intPtr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isPlaying_Public_get_Boolean_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -120,7 +120,7 @@ namespace UnityEngine {
 				IntPtr* intPtr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isEmitting_Public_get_Boolean_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -133,7 +133,7 @@ namespace UnityEngine {
 				IntPtr* intPtr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isStopped_Public_get_Boolean_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -146,7 +146,7 @@ namespace UnityEngine {
 				IntPtr* intPtr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isPaused_Public_get_Boolean_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -163,7 +163,7 @@ namespace UnityEngine {
 				IntPtr* intPtr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_particleCount_Public_get_Int32_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace UnityEngine {
 				IntPtr* intPtr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_time_Public_get_Single_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -192,7 +192,7 @@ namespace UnityEngine {
 				IntPtr* intPtr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_randomSeed_Public_get_UInt32_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -205,7 +205,7 @@ namespace UnityEngine {
 				IntPtr* intPtr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_useAutoRandomSeed_Public_get_Boolean_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace UnityEngine {
 				IntPtr* intPtr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_proceduralSimulationSupported_Public_get_Boolean_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -258,7 +258,7 @@ namespace UnityEngine {
 			// check.
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetParticles_Public_Int32_ArrayOf_Particle_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
 
 		/// <summary>
@@ -273,7 +273,7 @@ namespace UnityEngine {
 			IntPtr* intPtr = null;
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlaybackState_Public_PlaybackState_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(ParticleSystem.PlaybackState*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+			return *(ParticleSystem.PlaybackState*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
 
 		/// <summary>
@@ -378,7 +378,7 @@ namespace UnityEngine {
 			IntPtr* intPtr = null;
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAlive_Public_Boolean_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
 
 		/// <summary>
