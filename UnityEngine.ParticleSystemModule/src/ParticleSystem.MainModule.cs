@@ -123,7 +123,7 @@ namespace UnityEngine
                     // data pointer. A null wrapper makes Il2CppObjectBaseToPtrNotNull throw before
                     // any native call is made. The null argument array matches the getter's zero
                     // parameters.
-                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_duration_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exceptionPtr);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_duration_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exceptionPtr);
                     // This must run before the return value is touched. When the native call
                     // throws, returnPtr carries no boxed result, and unboxing it would read
                     // invalid memory.
@@ -142,7 +142,7 @@ namespace UnityEngine
                 get
                 {
                     IntPtr exceptionPtr = default(IntPtr);
-                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_loop_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exceptionPtr);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_loop_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     // The bool is read as a single byte from the boxed payload. The native layout
                     // of the boolean must therefore match the managed one.
@@ -156,7 +156,7 @@ namespace UnityEngine
                 get
                 {
                     IntPtr exceptionPtr = default(IntPtr);
-                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_startDelayMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exceptionPtr);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_startDelayMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     return *(float*)(void*)IL2CPP.il2cpp_object_unbox(returnPtr);
                 }
@@ -168,7 +168,7 @@ namespace UnityEngine
                 get
                 {
                     IntPtr exceptionPtr = default(IntPtr);
-                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_startLifetimeMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exceptionPtr);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_startLifetimeMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     return *(float*)(void*)IL2CPP.il2cpp_object_unbox(returnPtr);
                 }
@@ -180,7 +180,7 @@ namespace UnityEngine
                 get
                 {
                     IntPtr exceptionPtr = default(IntPtr);
-                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_startSpeedMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exceptionPtr);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_startSpeedMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     return *(float*)(void*)IL2CPP.il2cpp_object_unbox(returnPtr);
                 }
@@ -192,7 +192,7 @@ namespace UnityEngine
                 get
                 {
                     IntPtr exceptionPtr = default(IntPtr);
-                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_startSizeMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exceptionPtr);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_startSizeMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     return *(float*)(void*)IL2CPP.il2cpp_object_unbox(returnPtr);
                 }
@@ -204,7 +204,7 @@ namespace UnityEngine
                 get
                 {
                     IntPtr exceptionPtr = default(IntPtr);
-                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_startRotationMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exceptionPtr);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_startRotationMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     return *(float*)(void*)IL2CPP.il2cpp_object_unbox(returnPtr);
                 }
@@ -216,7 +216,7 @@ namespace UnityEngine
                 get
                 {
                     IntPtr exceptionPtr = default(IntPtr);
-                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_startRotationXMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exceptionPtr);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_startRotationXMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     return *(float*)(void*)IL2CPP.il2cpp_object_unbox(returnPtr);
                 }
@@ -228,7 +228,7 @@ namespace UnityEngine
                 get
                 {
                     IntPtr exceptionPtr = default(IntPtr);
-                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_startRotationYMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exceptionPtr);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_startRotationYMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     return *(float*)(void*)IL2CPP.il2cpp_object_unbox(returnPtr);
                 }
@@ -240,7 +240,7 @@ namespace UnityEngine
                 get
                 {
                     IntPtr exceptionPtr = default(IntPtr);
-                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_startRotationZMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exceptionPtr);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_startRotationZMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     return *(float*)(void*)IL2CPP.il2cpp_object_unbox(returnPtr);
                 }
@@ -258,7 +258,7 @@ namespace UnityEngine
                     IntPtr exceptionPtr = default(IntPtr);
                     // The instance is passed as unboxed data here too, because the native getter
                     // is an instance method on a value type.
-                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_startColor_Public_get_MinMaxGradient_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exceptionPtr);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_startColor_Public_get_MinMaxGradient_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     // The boxed result is wrapped as it is and not unboxed. The returned
                     // MinMaxGradient therefore refers to the boxed native copy, not to the
@@ -274,11 +274,11 @@ namespace UnityEngine
                     // returns, which covers the whole native call, so the runtime never sees a
                     // dangling argument pointer.
                     void** ptr = stackalloc void*[1];
-                    *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value));
+                    *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
                     // The value argument is passed as unboxed struct data because the native
                     // setter takes the gradient by value. A null value throws in
                     // Il2CppObjectBaseToPtrNotNull before the call.
-                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_set_startColor_Public_set_Void_MinMaxGradient_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, ref exceptionPtr);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_set_startColor_Public_set_Void_MinMaxGradient_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref exceptionPtr);
                     // A setter produces no result, so only the exception is checked. If the native
                     // side throws, the module keeps its previous colour as far as this code can
                     // see.
@@ -292,7 +292,7 @@ namespace UnityEngine
                 get
                 {
                     IntPtr exceptionPtr = default(IntPtr);
-                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_gravityModifierMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exceptionPtr);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_gravityModifierMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     return *(float*)(void*)IL2CPP.il2cpp_object_unbox(returnPtr);
                 }
@@ -304,7 +304,7 @@ namespace UnityEngine
                 get
                 {
                     IntPtr exceptionPtr = default(IntPtr);
-                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_simulationSpace_Public_get_ParticleSystemSimulationSpace_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exceptionPtr);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_simulationSpace_Public_get_ParticleSystemSimulationSpace_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     // The enum is read at the width of its declared underlying type. A native enum
                     // of another width would make this read wrong.
@@ -322,7 +322,7 @@ namespace UnityEngine
                 get
                 {
                     IntPtr exceptionPtr = default(IntPtr);
-                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_simulationSpeed_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exceptionPtr);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_simulationSpeed_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     return *(float*)(void*)IL2CPP.il2cpp_object_unbox(returnPtr);
                 }
@@ -334,7 +334,7 @@ namespace UnityEngine
                 get
                 {
                     IntPtr exceptionPtr = default(IntPtr);
-                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_scalingMode_Public_get_ParticleSystemScalingMode_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exceptionPtr);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_scalingMode_Public_get_ParticleSystemScalingMode_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     return *(ParticleSystemScalingMode*)(void*)IL2CPP.il2cpp_object_unbox(returnPtr);
                 }
@@ -346,7 +346,7 @@ namespace UnityEngine
                 get
                 {
                     IntPtr exceptionPtr = default(IntPtr);
-                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_playOnAwake_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exceptionPtr);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_playOnAwake_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnPtr);
                 }
@@ -358,7 +358,7 @@ namespace UnityEngine
                 get
                 {
                     IntPtr exceptionPtr = default(IntPtr);
-                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_maxParticles_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exceptionPtr);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.MainModule.NativeMethodInfoPtr_get_maxParticles_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     // Read as a 32-bit signed integer from the boxed payload.
                     return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnPtr);
