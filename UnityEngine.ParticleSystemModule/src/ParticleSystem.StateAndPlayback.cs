@@ -390,7 +390,7 @@ namespace UnityEngine {
 		public unsafe static void ResetPreMappedBufferMemory() {
 			IntPtr exception = default;
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetPreMappedBufferMemory_Public_Static_Void_0, (IntPtr)0, (void**)intPtr, ref exception);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetPreMappedBufferMemory_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
