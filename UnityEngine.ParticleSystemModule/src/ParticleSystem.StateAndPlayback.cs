@@ -236,7 +236,7 @@ namespace UnityEngine {
 			// stackalloc memory lives only for this call, which is long enough because the invoke
 			// is synchronous.
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)sizeof(IntPtr))) = (particles).Il2CppObjectBaseToPtr();
+			*intPtr = (particles).Il2CppObjectBaseToPtr();
 			// Il2CppObjectBaseToPtr is used rather than the NotNull form, so a null array reaches
 			// the native side as a zero pointer and the native method decides what happens.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParticles_Public_Void_ArrayOf_Particle_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
@@ -253,7 +253,7 @@ namespace UnityEngine {
 			(this).Il2CppObjectBaseToPtrNotNull();
 			IntPtr exception = default;
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)sizeof(IntPtr))) = (particles).Il2CppObjectBaseToPtr();
+			*intPtr = (particles).Il2CppObjectBaseToPtr();
 			// The returned Int32 is boxed like a getter result and is unboxed after the exception
 			// check.
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetParticles_Public_Int32_ArrayOf_Particle_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
@@ -286,7 +286,7 @@ namespace UnityEngine {
 			(this).Il2CppObjectBaseToPtrNotNull();
 			IntPtr exception = default;
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)trailData).Il2CppObjectBaseToPtrNotNull());
+			*intPtr = IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)trailData).Il2CppObjectBaseToPtrNotNull());
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTrailDataInternal_Private_Void_byref_Trails_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -312,7 +312,7 @@ namespace UnityEngine {
 			(this).Il2CppObjectBaseToPtrNotNull();
 			IntPtr exception = default;
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)trailData).Il2CppObjectBaseToPtrNotNull());
+			*intPtr = IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)trailData).Il2CppObjectBaseToPtrNotNull());
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTrails_Public_Void_Trails_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
