@@ -286,7 +286,7 @@ namespace UnityEngine {
 			(this).Il2CppObjectBaseToPtrNotNull();
 			IntPtr exception = default;
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)trailData).Il2CppObjectBaseToPtrNotNull());
+			*intPtr = IL2CPP.il2cpp_object_unbox(trailData.Il2CppObjectBaseToPtrNotNull());
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTrailDataInternal_Private_Void_byref_Trails_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -312,7 +312,7 @@ namespace UnityEngine {
 			(this).Il2CppObjectBaseToPtrNotNull();
 			IntPtr exception = default;
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)trailData).Il2CppObjectBaseToPtrNotNull());
+			*intPtr = IL2CPP.il2cpp_object_unbox(trailData.Il2CppObjectBaseToPtrNotNull());
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTrails_Public_Void_Trails_0, (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
