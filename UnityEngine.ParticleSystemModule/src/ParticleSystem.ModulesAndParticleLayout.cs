@@ -414,7 +414,7 @@ namespace UnityEngine
         public partial struct Particle
         {
             /// <summary>
-            /// These handles are static and filled once per type. The struct's data itself is read
+            /// These handles are declared but not looked up: the struct's data itself is read
             /// through the fixed offsets below.
             /// </summary>
             private static readonly IntPtr NativeFieldInfoPtr_m_Position;

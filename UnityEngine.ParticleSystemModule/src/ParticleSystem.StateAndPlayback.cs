@@ -95,8 +95,8 @@ namespace UnityEngine {
 		}
 
 		/// <summary>
-		/// The state flags below each make a separate native call. Reading several of them is not
-		/// one atomic snapshot; GetPlaybackState returns that state in one call.
+		/// The state flags below each make a separate native call, so reading several of them is
+		/// not one atomic snapshot.
 		/// </summary>
 		public unsafe bool isPlaying {
 			[CallerCount(0)]

@@ -262,8 +262,8 @@ namespace UnityEngine
             ParticleSystem.NativeMethodInfoPtr_SetMaximumPreMappedBufferCounts_Public_Static_Void_Int32_Int32_0 =
                 IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, 100663394);
             // The managed job data getter returns a raw pointer. Its handle is bound here with the
-            // other Internal job methods, and only GetManagedJobHandle and SetManagedJobHandle
-            // have Injected forms later.
+            // other Internal job methods. Unlike GetManagedJobHandle, SetManagedJobHandle and
+            // ScheduleManagedJob, it has no Injected form.
             ParticleSystem.NativeMethodInfoPtr_GetManagedJobData_Internal_ptr_Void_0 =
                 IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, 100663395);
             // The managed job handle getter and setter also have Injected forms that pass the
