@@ -238,9 +238,7 @@ namespace UnityEngine
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The float is copied out of the boxed result right away. Four bytes are read
                     // from the start of the unboxed data.
-                    float result = *(float*) IL2CPP.il2cpp_object_unbox(__returnValue);
-                    
-                    return result;
+                    return *(float*) IL2CPP.il2cpp_object_unbox(__returnValue);
                 }
             }
         }
