@@ -184,13 +184,13 @@ namespace UnityEngine
                     // data, not the box header. Passing this.Pointer directly would shift every
                     // field access inside the native method. The getter takes no arguments, so the
                     // argument array is null.
-                    IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**) (null), ref exc);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**) (null), ref exc);
                     // Checked before the return value is touched. When the call throws, the
                     // returned pointer is not a usable boxed bool.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The result comes back boxed, and only its first byte is read. Any nonzero
                     // byte counts as true, so for example 1 and 255 both read as enabled.
-                    byte result = *(byte*) IL2CPP.il2cpp_object_unbox(__returnValue);
+                    byte result = *(byte*) IL2CPP.il2cpp_object_unbox(returnPtr);
                     
                     return result != 0;
                 }
@@ -234,11 +234,11 @@ namespace UnityEngine
                 get
                 {
                     IntPtr exc = default(IntPtr);
-                    IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rateOverTimeMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**) (null), ref exc);
+                    IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rateOverTimeMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**) (null), ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The float is copied out of the boxed result right away. Four bytes are read
                     // from the start of the unboxed data.
-                    return *(float*) IL2CPP.il2cpp_object_unbox(__returnValue);
+                    return *(float*) IL2CPP.il2cpp_object_unbox(returnPtr);
                 }
             }
         }
