@@ -805,7 +805,7 @@ namespace UnityEngine.Tilemaps
         /// Wraps an existing native Tilemap pointer without running any native constructor. The
         /// caller must pass a pointer to a live native object of this class.
         /// </summary>
-        public Tilemap(IntPtr a) : base(a)
+        public Tilemap(IntPtr pointer) : base(pointer)
         {
         }
 
