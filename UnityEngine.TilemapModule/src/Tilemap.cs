@@ -3,7 +3,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Object = UnityEngine.Object;
 
-#region Tiemaps
 namespace UnityEngine.Tilemaps
 {
     public sealed partial class Tilemap : GridLayout
@@ -838,4 +837,3 @@ namespace UnityEngine.Tilemaps
         }
     }
 }
-#endregion
