@@ -30,7 +30,6 @@ namespace UnityEngine.Tilemaps
                 // This check must stay before the result is used, because after a native exception
                 // the return value has no meaning.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
-                IntPtr intPtr3 = intPtr2;
                 Grid grid;
                 // A zero pointer means the tilemap has no grid, so null is returned instead of a
                 // wrapper around a null native object.
@@ -42,7 +41,7 @@ namespace UnityEngine.Tilemaps
                 {
                     // A new wrapper is created on every call, so two reads can return different
                     // managed objects for the same native grid.
-                    grid = new Grid(intPtr3);
+                    grid = new Grid(intPtr2);
                 }
                 return grid;
             }
