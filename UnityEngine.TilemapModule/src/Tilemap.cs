@@ -830,7 +830,7 @@ namespace UnityEngine.Tilemaps
             /// The closed generic method is built once for each T, when this nested class is first
             /// used, and the pointer is kept for later calls. T must have a native class registered
             /// in Il2CppClassPointerStore, otherwise MakeGenericMethod receives a type built from
-            /// that store's pointer for T.
+            /// a zero class pointer.
             /// </summary>
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Tilemap.NativeMethodInfoPtr_GetTile_Public_T_Vector3Int_0, Il2CppClassPointerStore<Tilemap>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
