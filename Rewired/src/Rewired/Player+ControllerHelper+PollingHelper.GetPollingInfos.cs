@@ -24,11 +24,10 @@ namespace Rewired
 					IntPtr exc = default(IntPtr);
 					// No arguments are passed, so the argument array is null; any managed
 					// exception thrown natively lands in exc.
-					IntPtr intPtr4 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_AjNXDSTKMzgPOCfMZiKUbURtfvze_Private_IEnumerable_1_ControllerPollingInfo_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+					IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_AjNXDSTKMzgPOCfMZiKUbURtfvze_Private_IEnumerable_1_ControllerPollingInfo_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					// Rethrows a native exception before the return value is touched.
 					UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr = intPtr4;
-					return (intPtr4 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr) : null;
+					return (result != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(result) : null;
 				}
 			}
 		}
