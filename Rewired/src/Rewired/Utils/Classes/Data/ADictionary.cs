@@ -36,28 +36,28 @@ namespace Rewired.Utils.Classes.Data
             // Throws before any native call if this wrapper is null.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Receives a pointer to any exception the native call raises; stays zero on success.
-            IntPtr arg2 = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             IntPtr* parameters = stackalloc IntPtr[1];
             *parameters = IL2CPP.Il2CppObjectBaseToPtr(key);
 
             // Looks up the override on the instance's actual native class, then invokes it with
             // the single boxed key argument.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref arg2);
-            Il2CppException.RaiseExceptionIfNecessary(arg2);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         public unsafe static bool IsValidKey(Il2CppSystem.Object key)
         {
-            IntPtr arg2 = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             IntPtr* parameters = stackalloc IntPtr[1];
             *parameters = IL2CPP.Il2CppObjectBaseToPtr(key);
 
             // Static native method, so no instance pointer is passed.
-            var RESULT = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rhFMOhMGBVhNAfYVRZzUfgNLpQZ_Private_Static_Boolean_Object_0, IntPtr.Zero, (void**)parameters, ref arg2);
-            Il2CppException.RaiseExceptionIfNecessary(arg2);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rhFMOhMGBVhNAfYVRZzUfgNLpQZ_Private_Static_Boolean_Object_0, IntPtr.Zero, (void**)parameters, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native bool comes back boxed and is unboxed here.
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(RESULT);
+            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 }
