@@ -135,7 +135,7 @@ public sealed class TemplateElement : Il2CppSystem.Object
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // A value-type result comes back boxed, so it is unboxed and read in place; a new boxed
       // object is allocated on every read.
-      return *(ControllerTemplateElementSourceType*) (IntPtr) IL2CPP.il2cpp_object_unbox(num);
+      return *(ControllerTemplateElementSourceType*) (void*) IL2CPP.il2cpp_object_unbox(num);
     }
   }
 
@@ -152,7 +152,7 @@ public sealed class TemplateElement : Il2CppSystem.Object
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The native bool is read as one byte, where any nonzero value counts as true, matching the
       // storage used by IsSplit.
-      return *(sbyte*) (IntPtr) IL2CPP.il2cpp_object_unbox(num) != (sbyte) 0;
+      return *(sbyte*) (void*) IL2CPP.il2cpp_object_unbox(num) != (sbyte) 0;
     }
   }
 

@@ -57,7 +57,7 @@ namespace Rewired.Utils.Classes.Data
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rhFMOhMGBVhNAfYVRZzUfgNLpQZ_Private_Static_Boolean_Object_0, IntPtr.Zero, (void**)parameters, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native bool comes back boxed and is unboxed here.
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 }
