@@ -178,8 +178,8 @@ namespace Rewired
                     NativeMethodInfoPtr_VKboXGLAcrNUdOiftipLjHlaWEUf_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100673605);
                     NativeMethodInfoPtr_VKboXGLAcrNUdOiftipLjHlaWEUf_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100673606);
                     // RemoveElementAssignmentConflicts returns an Int32, which the name suggests
-                    // is a count of removed bindings. Its signatures add one leading Int32 to
-                    // those of the enumerating methods.
+                    // is a count of removed bindings. It takes the same parameters as the
+                    // enumerating methods.
                     NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100673607);
                     NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100673608);
                     NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100673609);
@@ -189,9 +189,9 @@ namespace Rewired
                     NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100673613);
                     NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100673614);
                     // These are the private removal helpers, one pair per controller kind. Each
-                    // carries the extra leading Int32 of the removal methods, so joystick and
-                    // custom variants take three Int32 values and keyboard and mouse variants take
-                    // two.
+                    // takes the parameters of the matching enumerating helper, so joystick and
+                    // custom variants take two Int32 values and keyboard and mouse variants take
+                    // one.
                     NativeMethodInfoPtr_FFsUGGUsxHvMdgnXSHdybUbhVdK_Private_Int32_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100673615);
                     NativeMethodInfoPtr_FFsUGGUsxHvMdgnXSHdybUbhVdK_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100673616);
                     NativeMethodInfoPtr_kqzVrwDknfSDZZYMGumuthOmWci_Private_Int32_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100673617);
