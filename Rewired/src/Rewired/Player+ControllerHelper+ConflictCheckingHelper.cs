@@ -138,9 +138,7 @@ namespace Rewired
                     // stored, because it takes that pointer as its only input.
                     IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr);
                     // Fields are bound by their native name string, unlike the methods below. Each
-                    // string must match the native field name character for character. The managed
-                    // field that holds the pointer carries the same odd name, and keeping the two
-                    // in step is what lets the wrapper properties find the right slot.
+                    // string must match the native field name character for character.
                     NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "KzEpGDbSRozvJeacSfiJfFMOgfOl");
                     NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "iNsBtMdebHSrNGIHDuNDGSxBNebG");
                     NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
