@@ -16,7 +16,7 @@ namespace Rewired.Utils.Classes.Data
         {
             Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Utils.Classes.Data", "ADictionary`2[" + typeof(TKey).FullName + "," + typeof(TValue).FullName + "]");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr);
-            // The file came without its generated tokens; these two are the stand-in runtime's own.
+            // These two tokens are placeholders, not the native class's own method tokens.
             NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, 100663297);
             NativeMethodInfoPtr_rhFMOhMGBVhNAfYVRZzUfgNLpQZ_Private_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, 100663298);
         }
