@@ -123,7 +123,7 @@ namespace Rewired
                 /// resolves to nothing, later calls through that pointer have nothing valid to
                 /// call.
                 /// </summary>
-                static unsafe ConflictCheckingHelper()
+                static ConflictCheckingHelper()
                 {
                     // Keep this line first. Every field and method lookup below passes the class
                     // pointer set here, so moving any of them above it would look up against a
