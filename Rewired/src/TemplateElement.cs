@@ -38,10 +38,10 @@ public sealed class TemplateElement : Il2CppSystem.Object
       // The field offset is resolved at runtime from the field handle on every access, so the
       // layout tracks the loaded native class; the NotNull conversion throws on a collected or
       // null native object before any pointer arithmetic.
-      IntPtr num = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(TemplateElement.NativeFieldInfoPtr_ElementType));
+      IntPtr address = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(TemplateElement.NativeFieldInfoPtr_ElementType));
       // Reads the enum straight from native memory, with no range check, so any stored value is
       // returned even if it is not a defined member.
-      return *(ControllerTemplateElementType*) num;
+      return *(ControllerTemplateElementType*) address;
     }
     set
     {
@@ -53,9 +53,9 @@ public sealed class TemplateElement : Il2CppSystem.Object
   {
     get
     {
-      IntPtr num = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(TemplateElement.NativeFieldInfoPtr_IsSplit));
+      IntPtr address = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(TemplateElement.NativeFieldInfoPtr_IsSplit));
       // The native bool takes one byte; any nonzero byte reads as true.
-      return *(sbyte*) num != (sbyte) 0;
+      return *(sbyte*) address != (sbyte) 0;
     }
     set
     {
@@ -71,11 +71,11 @@ public sealed class TemplateElement : Il2CppSystem.Object
   {
     get
     {
-      IntPtr num1 = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(TemplateElement.NativeFieldInfoPtr_PrimaryTarget));
+      IntPtr address = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(TemplateElement.NativeFieldInfoPtr_PrimaryTarget));
       // The field holds a native object pointer; zero means the slot is empty and maps to null
       // below.
-      IntPtr num2 = *(IntPtr*) num1;
-      return num2 == IntPtr.Zero ? (IControllerElementTarget) null : new IControllerElementTarget(num2);
+      IntPtr target = *(IntPtr*) address;
+      return target == IntPtr.Zero ? (IControllerElementTarget) null : new IControllerElementTarget(target);
     }
     set
     {
@@ -87,9 +87,9 @@ public sealed class TemplateElement : Il2CppSystem.Object
   {
     get
     {
-      IntPtr num1 = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(TemplateElement.NativeFieldInfoPtr_SecondaryTarget));
-      IntPtr num2 = *(IntPtr*) num1;
-      return num2 == IntPtr.Zero ? (IControllerElementTarget) null : new IControllerElementTarget(num2);
+      IntPtr address = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(TemplateElement.NativeFieldInfoPtr_SecondaryTarget));
+      IntPtr target = *(IntPtr*) address;
+      return target == IntPtr.Zero ? (IControllerElementTarget) null : new IControllerElementTarget(target);
     }
     set
     {
@@ -101,9 +101,9 @@ public sealed class TemplateElement : Il2CppSystem.Object
   {
     get
     {
-      IntPtr num1 = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(TemplateElement.NativeFieldInfoPtr_TertiaryTarget));
-      IntPtr num2 = *(IntPtr*) num1;
-      return num2 == IntPtr.Zero ? (IControllerElementTarget) null : new IControllerElementTarget(num2);
+      IntPtr address = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(TemplateElement.NativeFieldInfoPtr_TertiaryTarget));
+      IntPtr target = *(IntPtr*) address;
+      return target == IntPtr.Zero ? (IControllerElementTarget) null : new IControllerElementTarget(target);
     }
     set
     {
@@ -129,13 +129,13 @@ public sealed class TemplateElement : Il2CppSystem.Object
       IntPtr* args = null;
       // Passing null for args is valid because the getter takes no parameters; the native call
       // writes any thrown managed exception into exc instead of unwinding through this frame.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       // The exception check must come before the unbox: on failure the returned pointer is not a
       // valid boxed value.
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // A value-type result comes back boxed, so it is unboxed and read in place; a new boxed
       // object is allocated on every read.
-      return *(ControllerTemplateElementSourceType*) (void*) IL2CPP.il2cpp_object_unbox(num);
+      return *(ControllerTemplateElementSourceType*) (void*) IL2CPP.il2cpp_object_unbox(result);
     }
   }
 
@@ -148,11 +148,11 @@ public sealed class TemplateElement : Il2CppSystem.Object
       IntPtr methodInfo = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), TemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateAxisSource_get_splitAxis_Private_Virtual_Final_New_get_Boolean_0);
       IntPtr exc = IntPtr.Zero;
       IntPtr* args = null;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The native bool is read as one byte, where any nonzero value counts as true, matching the
       // storage used by IsSplit.
-      return *(sbyte*) (void*) IL2CPP.il2cpp_object_unbox(num) != (sbyte) 0;
+      return *(sbyte*) (void*) IL2CPP.il2cpp_object_unbox(result) != (sbyte) 0;
     }
   }
 
@@ -165,12 +165,12 @@ public sealed class TemplateElement : Il2CppSystem.Object
       IntPtr methodInfo = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), TemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateAxisSource_get_fullTarget_Private_Virtual_Final_New_get_IControllerElementTarget_0);
       IntPtr exc = IntPtr.Zero;
       IntPtr* args = null;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // A zero pointer from the native getter becomes null here; any other value gets a fresh
       // wrapper on each call, so two reads can return wrappers that are not reference-equal even
       // for the same native target.
-      return num == IntPtr.Zero ? (IControllerElementTarget) null : new IControllerElementTarget(num);
+      return result == IntPtr.Zero ? (IControllerElementTarget) null : new IControllerElementTarget(result);
     }
   }
 
@@ -183,9 +183,9 @@ public sealed class TemplateElement : Il2CppSystem.Object
       IntPtr methodInfo = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), TemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateAxisSource_get_positiveTarget_Private_Virtual_Final_New_get_IControllerElementTarget_0);
       IntPtr exc = IntPtr.Zero;
       IntPtr* args = null;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
-      return num == IntPtr.Zero ? (IControllerElementTarget) null : new IControllerElementTarget(num);
+      return result == IntPtr.Zero ? (IControllerElementTarget) null : new IControllerElementTarget(result);
     }
   }
 
@@ -198,9 +198,9 @@ public sealed class TemplateElement : Il2CppSystem.Object
       IntPtr methodInfo = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), TemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateAxisSource_get_negativeTarget_Private_Virtual_Final_New_get_IControllerElementTarget_0);
       IntPtr exc = IntPtr.Zero;
       IntPtr* args = null;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
-      return num == IntPtr.Zero ? (IControllerElementTarget) null : new IControllerElementTarget(num);
+      return result == IntPtr.Zero ? (IControllerElementTarget) null : new IControllerElementTarget(result);
     }
   }
 
@@ -213,9 +213,9 @@ public sealed class TemplateElement : Il2CppSystem.Object
       IntPtr methodInfo = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), TemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateButtonSource_get_target_Private_Virtual_Final_New_get_IControllerElementTarget_0);
       IntPtr exc = IntPtr.Zero;
       IntPtr* args = null;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
-      return num == IntPtr.Zero ? (IControllerElementTarget) null : new IControllerElementTarget(num);
+      return result == IntPtr.Zero ? (IControllerElementTarget) null : new IControllerElementTarget(result);
     }
   }
 
