@@ -228,7 +228,7 @@ namespace Rewired
         /// This wraps a native object that already exists at the given pointer. It does not create
         /// a new native map.
         /// </summary>
-        public ControllerMapWithAxes(IntPtr ptr) : base(ptr)
+        public ControllerMapWithAxes(IntPtr pointer) : base(pointer)
         {
         }
     }
