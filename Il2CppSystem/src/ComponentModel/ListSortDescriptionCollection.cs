@@ -64,7 +64,7 @@ public class ListSortDescriptionCollection : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native boolean comes back boxed, so the result is unboxed and its first byte
             // tested; any nonzero byte counts as true.
-            return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
+            return *(byte*)IL2CPP.il2cpp_object_unbox(result) != 0;
         }
     }
 
@@ -77,7 +77,7 @@ public class ListSortDescriptionCollection : Il2CppSystem.Object
             IntPtr exception = default(IntPtr);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ListSortDescriptionCollection.NativeMethodInfoPtr_System_Collections_IList_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
+            return *(byte*)IL2CPP.il2cpp_object_unbox(result) != 0;
         }
     }
 
@@ -92,7 +92,7 @@ public class ListSortDescriptionCollection : Il2CppSystem.Object
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ListSortDescriptionCollection.NativeMethodInfoPtr_System_Collections_IList_Add_Private_Virtual_Final_New_Int32_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The returned index is boxed as a native int and read back through its unboxed pointer.
-        return *(int*)(nint)IL2CPP.il2cpp_object_unbox(result);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]
@@ -116,7 +116,7 @@ public class ListSortDescriptionCollection : Il2CppSystem.Object
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ListSortDescriptionCollection.NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A boxed boolean again; only the first byte is tested.
-        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
+        return *(byte*)IL2CPP.il2cpp_object_unbox(result) != 0;
     }
 
     [CallerCount(0)]
@@ -131,7 +131,7 @@ public class ListSortDescriptionCollection : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native IndexOf result is returned as is, so a value not found shows up however the
         // native code reports it, with no managed translation.
-        return *(int*)(nint)IL2CPP.il2cpp_object_unbox(result);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]
@@ -158,7 +158,7 @@ public class ListSortDescriptionCollection : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Count is read fresh from the native object on each access, so it reflects any change
             // made through another wrapper or by native code.
-            return *(int*)(nint)IL2CPP.il2cpp_object_unbox(result);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -171,7 +171,7 @@ public class ListSortDescriptionCollection : Il2CppSystem.Object
             IntPtr exception = default(IntPtr);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ListSortDescriptionCollection.NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
+            return *(byte*)IL2CPP.il2cpp_object_unbox(result) != 0;
         }
     }
 

@@ -31,7 +31,7 @@ namespace Il2CppMono.Net.Security
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call returns the Guid boxed. Unboxing gives a pointer into that box,
                 // and dereferencing it copies the value out.
-                return *(Il2CppSystem.Guid*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+                return *(Il2CppSystem.Guid*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
             }
         }
 
@@ -67,7 +67,7 @@ namespace Il2CppMono.Net.Security
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The result comes back as a boxed native bool. It is unboxed and read in place,
                 // the same way as the other Boolean getters below.
-                return *(bool*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+                return *(bool*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
             }
         }
 
@@ -83,7 +83,7 @@ namespace Il2CppMono.Net.Security
 
                 System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SupportsConnectionInfo_Public_Virtual_get_Boolean_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(bool*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+                return *(bool*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
             }
         }
 
@@ -99,7 +99,7 @@ namespace Il2CppMono.Net.Security
 
                 System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SupportsMonoExtensions_Public_Virtual_get_Boolean_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(bool*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+                return *(bool*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
             }
         }
 
@@ -117,7 +117,7 @@ namespace Il2CppMono.Net.Security
                 // wrapper property is public. Calls still go through the virtual lookup.
                 System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SupportsCleanShutdown_Internal_Virtual_get_Boolean_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(bool*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+                return *(bool*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
             }
         }
 
@@ -137,7 +137,7 @@ namespace Il2CppMono.Net.Security
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The value is unboxed as the runtime's SslProtocols enum. Because it is a flags
                 // enum, it may combine several protocol versions.
-                return *(Il2CppSystem.Security.Authentication.SslProtocols*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+                return *(Il2CppSystem.Security.Authentication.SslProtocols*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
             }
         }
 
