@@ -65,7 +65,7 @@ namespace LoveCoupleMod
                 case (byte)CustomRPC.SetCouple:
 
                     byte player = reader.ReadByte();
-                    byte swapPlayer = reader.ReadByte();
+                    byte partner = reader.ReadByte();
                     byte isImpostor = reader.ReadByte();
 
                     //Sprites laden
@@ -78,7 +78,7 @@ namespace LoveCoupleMod
                     EndGameManagerPatch.LoveCoupleWins = false;
 
                     Player p1 = PlayerController.getPlayerById(player);
-                    Player p2 = PlayerController.getPlayerById(swapPlayer);
+                    Player p2 = PlayerController.getPlayerById(partner);
 
                     //Füge Verliebt Komponenten hinzu
                     p1.components.Add(new Love(p1, p2));
